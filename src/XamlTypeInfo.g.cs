@@ -2,6 +2,1431 @@ namespace WhisperUI.Platform_XamlTypeInfo {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2310")]
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     internal class XamlTypeInfoProvider {
+        public Microsoft.UI.Xaml.Markup.IXamlType GetXamlTypeByType(System.Type type) {
+            Microsoft.UI.Xaml.Markup.IXamlType xamlType;
+            lock (_xamlTypeCacheByType) {
+                if (_xamlTypeCacheByType.TryGetValue(type, out xamlType)) {
+                    return xamlType;
+                }
+                int typeIndex = LookupTypeIndexByType(type);
+                if (typeIndex != -1) {
+                    xamlType = CreateXamlType(typeIndex);
+                }
+                if (xamlType != null) {
+                    _xamlTypeCacheByName.TryAdd(xamlType.FullName, xamlType);
+                    _xamlTypeCacheByType.TryAdd(xamlType.UnderlyingType, xamlType);
+                }
+            }
+            return xamlType;
+        }
+
+        public Microsoft.UI.Xaml.Markup.IXamlType GetXamlTypeByName(string typeName) {
+            if (string.IsNullOrEmpty(typeName)) {
+                return null;
+            }
+            Microsoft.UI.Xaml.Markup.IXamlType xamlType;
+            lock (_xamlTypeCacheByType) {
+                if (_xamlTypeCacheByName.TryGetValue(typeName, out xamlType)) {
+                    return xamlType;
+                }
+                int typeIndex = LookupTypeIndexByName(typeName);
+                if (typeIndex != -1) {
+                    xamlType = CreateXamlType(typeIndex);
+                }
+                if (xamlType != null) {
+                    _xamlTypeCacheByName.TryAdd(xamlType.FullName, xamlType);
+                    _xamlTypeCacheByType.TryAdd(xamlType.UnderlyingType, xamlType);
+                }
+            }
+            return xamlType;
+        }
+
+        public Microsoft.UI.Xaml.Markup.IXamlMember GetMemberByLongName(string longMemberName) {
+            if (string.IsNullOrEmpty(longMemberName)) {
+                return null;
+            }
+            Microsoft.UI.Xaml.Markup.IXamlMember xamlMember;
+            lock (_xamlMembers) {
+                if (_xamlMembers.TryGetValue(longMemberName, out xamlMember)) {
+                    return xamlMember;
+                }
+                xamlMember = CreateXamlMember(longMemberName);
+                if (xamlMember != null) {
+                    _xamlMembers.Add(longMemberName, xamlMember);
+                }
+            }
+            return xamlMember;
+        }
+
+        System.Collections.Generic.Dictionary<string, Microsoft.UI.Xaml.Markup.IXamlType>
+                _xamlTypeCacheByName = new System.Collections.Generic.Dictionary<string, Microsoft.UI.Xaml.Markup.IXamlType>();
+
+        System.Collections.Generic.Dictionary<System.Type, Microsoft.UI.Xaml.Markup.IXamlType>
+                _xamlTypeCacheByType = new System.Collections.Generic.Dictionary<System.Type, Microsoft.UI.Xaml.Markup.IXamlType>();
+
+        System.Collections.Generic.Dictionary<string, Microsoft.UI.Xaml.Markup.IXamlMember>
+                _xamlMembers = new System.Collections.Generic.Dictionary<string, Microsoft.UI.Xaml.Markup.IXamlMember>();
+
+        string[] _typeNameTable = null;
+        System.Type[] _typeTable = null;
+
+        private unsafe void InitTypeTables() {
+            _typeNameTable = new string[] {
+                "Microsoft.UI.Xaml.Controls.XamlControlsResources",
+                "Microsoft.UI.Xaml.ResourceDictionary",
+                "Microsoft.UI.Xaml.DependencyObject",
+                "Object",
+                "WhisperUI.FuncConverter",
+                "Microsoft.UI.Xaml.Data.IValueConverter",
+                "Microsoft.UI.Xaml.Controls.AnimatedIcon",
+                "Microsoft.UI.Xaml.Controls.IconElement",
+                "Microsoft.UI.Xaml.UIElement",
+                "Microsoft.UI.Xaml.CanvasDevice",
+                "Microsoft.UI.Xaml.UIElement",
+                "Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl",
+                "Microsoft.UI.Xaml.Controls.ProgressBar",
+                "Microsoft.UI.Xaml.Controls.Primitives.RangeBase",
+                "Microsoft.UI.Xaml.Interop.TypeName",
+                "Microsoft.UI.Xaml.Controls.SplitButton",
+                "Microsoft.UI.Xaml.Controls.ContentControl",
+                "Windows.UI.Color",
+                "Microsoft.UI.Xaml.Markup.MarkupExtension",
+                "WhisperUI.TranslateExtension",
+                "Microsoft.UI.Xaml.Controls.Page",
+                "WhisperUI.AppMakerPage",
+                "Microsoft.UI.Xaml.Data.IValueConverter",
+                "Microsoft.UI.Xaml.Data.IValueConverter",
+                "WhisperUI.BoolToBrushConverter",
+                "Microsoft.UI.Xaml.Media.Brush",
+                "WhisperUI.NPStatusBarControl",
+                "WhisperUI.Base64DecodeEncodePage",
+                "WhisperUI.AsyncTextBlockControl",
+                "Microsoft.UI.Xaml.Controls.ItemsRepeater",
+                "Microsoft.UI.Xaml.FrameworkElement",
+                "Microsoft.UI.Xaml.Controls.Layout",
+                "Microsoft.UI.Xaml.Controls.Layout",
+                "Microsoft.UI.Xaml.Media.ImageSource",
+                "Microsoft.UI.Xaml.DependencyProperty",
+                "Microsoft.UI.Xaml.Controls.StackLayout",
+                "Microsoft.UI.Xaml.Controls.VirtualizingLayout",
+                "Microsoft.UI.Xaml.Controls.Layout",
+                "Microsoft.UI.Xaml.Controls.IndexBasedLayoutOrientation",
+                "Microsoft.UI.Xaml.Interop.NotifyCollectionChangedAction",
+                "Microsoft.UI.Xaml.Interop.TypeKind",
+                "WhisperUI.ChatImageBubble2Control",
+                "WhisperUI.ChatBubble2Control",
+                "WhisperUI.IDGroupDataTemplateSelector",
+                "Microsoft.UI.Xaml.Controls.DataTemplateSelector",
+                "Microsoft.UI.Xaml.DataTemplate",
+                "WhisperUI.ConversationStyleControl",
+                "WhisperUI.QuestionsPresetsControl",
+                "WhisperUI.Llama2LogoControl",
+                "Microsoft.UI.Xaml.Controls.ProgressRing",
+                "Microsoft.UI.Xaml.Controls.Control",
+                "Microsoft.UI.Xaml.TextWrapping",
+                "WhisperUI.ChatLlamaPage",
+                "WhisperUI.ChatPage",
+                "WhisperUI.ChatBubbleControl",
+                "WhisperUI.RelativeProgressBar",
+                "Windows.Foundation.IReference`1<System.TimeSpan>",
+                "TimeSpan",
+                "WhisperUI.ChatPDFPage",
+                "WhisperUI.GPTStatusBarControl",
+                "Microsoft.UI.Xaml.Controls.UniformGridLayout",
+                "Microsoft.UI.Xaml.Controls.UniformGridLayoutItemsJustification",
+                "Microsoft.UI.Xaml.Controls.UniformGridLayoutItemsStretch",
+                "Double",
+                "WhisperUI.HeaderTile",
+                "Microsoft.UI.Xaml.Controls.InfoBadge",
+                "Microsoft.UI.Xaml.Controls.Primitives.InfoBadgeTemplateSettings",
+                "WhisperUI.HrefTile",
+                "WhisperUI.IWTelegramBot",
+                "WhisperUI.GPTModelsPage",
+                "dalnefen.Toolkit14.NavigationCapsule",
+                "System.Collections.ObjectModel.ObservableCollection`1<dalnefen.Toolkit14.MenuItem>",
+                "System.Collections.ObjectModel.Collection`1<dalnefen.Toolkit14.MenuItem>",
+                "dalnefen.Toolkit14.MenuItem",
+                "System.Type",
+                "System.Reflection.MemberInfo",
+                "WhisperUI.GPTShellPage",
+                "Microsoft.UI.Xaml.Media.Imaging.BitmapSource",
+                "WhisperUI.ReportAIControl",
+                "WhisperUI.LLaVAChatPage",
+                "WhisperUI.ConvertCasePage",
+                "WhisperUI.DLAddNewPage",
+                "WhisperUI.IDGroupDataTemplateSelector",
+                "WhisperUI.DLItemControl",
+                "WhisperUI.DLItemControl",
+                "WhisperUI.DLHomePage",
+                "WhisperUI.ProgressBarBits",
+                "WhisperUI.ByteToColorConverter",
+                "Microsoft.UI.Xaml.Media.Brush",
+                "WhisperUI.GlyphConverter",
+                "WhisperUI.DLItemFileControl",
+                "WhisperUI.DLItemFileControl",
+                "WhisperUI.DLItemDetailPage",
+                "WhisperUI.DLItemsPage",
+                "WhisperUI.DLNewPage",
+                "WhisperUI.DLSettingsPage",
+                "WhisperUI.LogoLeftTopControl",
+                "WhisperUI.DLStatusBarControl",
+                "WhisperUI.DLShellPage",
+                "Microsoft.UI.Xaml.Controls.ImageIcon",
+                "Microsoft.UI.Xaml.Controls.IconElement",
+                "WhisperUI.FloatWindow",
+                "Microsoft.UI.Xaml.Window",
+                "WhisperUI.PodcastExplorePage",
+                "WhisperUI.FRPUIPage",
+                "WhisperUI.NotepadPage",
+                "WhisperUI.NullToVisiblityConverter",
+                "WhisperUI.NullToBoolConverter",
+                "WhisperUI.PasswordConverter",
+                "WhisperUI.DeviceFamilyTrigger",
+                "Microsoft.UI.Xaml.StateTriggerBase",
+                "WhisperUI.PassMainPage",
+                "WhisperUI.PassMainPage.DeviceFamily",
+                "WhisperUI.PinPage",
+                "WhisperUI.TimeSpanTimeSpanDoubleValueConverter",
+                "WhisperUI.LogoModelControl",
+                "WhisperUI.BatchPhotoFacePage",
+                "WhisperUI.BatchPhotoPage",
+                "WhisperUI.FaceClonePage",
+                "WhisperUI.FaceFusionPage",
+                "WhisperUI.FaceFusionWebPage",
+                "WhisperUI.LogoLeftTopLargeControl",
+                "WhisperUI.FaceSwapPage",
+                "WhisperUI.ChatImageBubbleControl",
+                "WhisperUI.PhotoMakerPage",
+                "WhisperUI.VideoMakerPage",
+                "Microsoft.UI.Xaml.Controls.Expander",
+                "Microsoft.UI.Xaml.Controls.ExpandDirection",
+                "Microsoft.UI.Xaml.Controls.ExpanderTemplateSettings",
+                "WhisperUI.ModelStyleControl",
+                "WhisperUI.FasterWhisperPage",
+                "WhisperUI.NssmControl",
+                "WhisperUI.TimeSpanToDoubleConverter",
+                "WhisperUI.FloatToDoubleConverter",
+                "WhisperUI.VideoPlayerPage",
+                "WhisperUI.MainWindow",
+                "Microsoft.UI.Xaml.Media.SolidColorBrush",
+                "Microsoft.UI.Xaml.Controls.NavigationView",
+                "WhisperUI.YoutubePage",
+                "WhisperUI.BuyProControl",
+                "WhisperUI.CodeEditorControl",
+                "Microsoft.UI.Composition.Vector3",
+                "WhisperUI.HomePageHeaderImage",
+                "H.NotifyIcon.TaskbarIcon",
+                "H.NotifyIcon.ContextMenuMode",
+                "H.NotifyIcon.Core.PopupActivationMode",
+                "System.ValueType",
+                "Microsoft.UI.Xaml.FrameworkElement",
+                "System.Windows.Point",
+                "System.Drawing.PointF",
+                "System.Drawing.Size",
+                "Windows.Graphics.DirectX.DirectXAlphaMode",
+                "Microsoft.UI.Xaml.UIElement",
+                "WhisperUI.LogoControl",
+                "WhisperUI.AddWordPage",
+                "Microsoft.UI.Xaml.Controls.RadioButtons",
+                "Windows.Foundation.Collections.IVector`1<Object>",
+                "WhisperUI.AIOCRPage",
+                "WhisperUI.AIImageQnAPage",
+                "WhisperUI.AIFFmpegPage",
+                "WhisperUI.ViewModel.AIFFmpegViewModel",
+                "dalnefen.Toolkit14.ViewModelBase",
+                "WhisperUI.ViewModel.AIOCRViewModel",
+                "WhisperUI.HelloWorldPage",
+                "WhisperUI.AIPowerShellPage",
+                "WhisperUI.AIAskTubePage",
+                "WhisperUI.ViewModel.AIChatViewModel",
+                "WhisperUI.AIDOCXQnAPage",
+                "WhisperUI.DocumentQnAViewModelBase",
+                "dalnefen.Toolkit14.ViewModelBase",
+                "WhisperUI.AIXLSXQnAPage",
+                "WhisperUI.DocumentQnAViewModelBase",
+                "dalnefen.Toolkit14.ViewModelBase",
+                "WhisperUI.AIPPTXQnAPage",
+                "WhisperUI.DocumentQnAViewModelBase",
+                "dalnefen.Toolkit14.ViewModelBase",
+                "WhisperUI.AIPDFQnAPage",
+                "WhisperUI.DocumentQnAViewModelBase",
+                "dalnefen.Toolkit14.ViewModelBase",
+                "WhisperUI.AITextTranslatorPage",
+                "WhisperUI.AIPDFGeneratorPage",
+                "WhisperUI.AIDOCXGeneratorPage",
+                "WhisperUI.AIXLSXGeneratorPage",
+                "WhisperUI.AIPPTXGeneratorPage",
+                "Windows.System.DispatcherQueue",
+                "WhisperUI.AICurrencyPage",
+                "WhisperUI.CurrencySelectionDialog",
+                "Microsoft.UI.Xaml.Controls.ContentDialog",
+                "WhisperUI.ViewModel.CurrencySelectionDialogViewModel",
+                "WhisperUI.AppSelectionPage",
+                "WhisperUI.Aria2NgPage",
+                "WhisperUI.TimelineBlocksControl",
+                "System.Collections.ObjectModel.ObservableCollection`1<WhisperUI.TTSMessageBlock>",
+                "System.Collections.ObjectModel.Collection`1<WhisperUI.TTSMessageBlock>",
+                "WhisperUI.TTSMessageBlock",
+                "Microsoft.CognitiveServices.Speech.PropertyCollection",
+                "System.AssemblyLoadEventHandler",
+                "Microsoft.CognitiveServices.Speech.PropertyCollection",
+                "System.Void*[]",
+                "System.Void*",
+                "Microsoft.CognitiveServices.Speech.PropertyCollection.BoolDelegate",
+                "WhisperUI.ChatTTSPage",
+                "WhisperUI.SmallHeaderTile",
+                "WhisperUI.DictationPage",
+                "WhisperUI.EditorPage",
+                "WhisperUI.FasterSpeakerPage",
+                "WhisperUI.FasterTTSPage",
+                "WhisperUI.HeicConversionPage",
+                "WhisperUI.HeicHomePage",
+                "WhisperUI.Toolkit14.HeicShellPage",
+                "WhisperUI.MessageBarControl",
+                "WhisperUI.HTTPPage",
+                "WhisperUI.ImageUpscalerPage",
+                "WhisperUI.ImagineItPage",
+                "WhisperUI.AITinyBananaPage",
+                "WhisperUI.AIPhotoOpsPage",
+                "WhisperUI.SQLDatabaseExporterPage",
+                "WhisperUI.EmailExporterPage",
+                "WhisperUI.EmailConnectionSettingsDialog",
+                "WhisperUI.AISQLQueryBuilderPage",
+                "WhisperUI.SQLConnectionSettingsDialog",
+                "WhisperUI.ImmerseWindow",
+                "WhisperUI.BooleanToVisiblityConverter",
+                "WhisperUI.BoolToBrushIWConverter",
+                "WhisperUI.BoolReverveConverter",
+                "WhisperUI.PositiveConverter",
+                "WhisperUI.CountListConverter",
+                "WhisperUI.ExampleConverter",
+                "WhisperUI.ColorConverter",
+                "WhisperUI.NullToVisiblityXConverter",
+                "WhisperUI.OneStringToVisiblityConverter",
+                "WhisperUI.IWMainPage",
+                "WhisperUI.ViewModel.MainPageViewModel",
+                "WhisperUI.ViewModel.MainPageViewModel",
+                "WhisperUI.LearningPage",
+                "WhisperUI.SelectorControl.ListItemSelectorControl",
+                "WhisperUI.ViewModel.MainPageViewModel",
+                "WhisperUI.LiveDictationPage",
+                "WhisperUI.LiveHomePage",
+                "WhisperUI.MagnetIOPage",
+                "WhisperUI.LogoControl",
+                "WhisperUI.FuncConverter",
+                "WhisperUI.GenericJSON2Control",
+                "Newtonsoft.Json.Linq.JObject",
+                "Newtonsoft.Json.Linq.JContainer",
+                "Newtonsoft.Json.Linq.JToken",
+                "Newtonsoft.Json.Linq.JTokenType",
+                "WhisperUI.GenericJSONControl",
+                "WhisperUI.MediaSessionControl",
+                "WhisperUI.BadgePanel",
+                "WhisperUI.ParallaxGallery",
+                "Microsoft.UI.Xaml.Controls.ScrollViewer",
+                "System.Numerics.Matrix4x4",
+                "WhisperUI.SampleControl",
+                "WhisperUI.RowTemplate",
+                "WhisperUI.CellItem",
+                "WhisperUI.ButtonTemplate",
+                "WhisperUI.CheckBoxTemplate",
+                "WhisperUI.ComboBoxTemplate",
+                "WhisperUI.TextBoxTemplate",
+                "System.Windows.Media.Color",
+                "Microsoft.UI.Xaml.Media.SolidColorBrush",
+                "WhisperUI.RowTemplate",
+                "WhisperUI.PersonSelectorTemplate",
+                "WhisperUI.SimplePersonSelectorTemplate",
+                "System.Collections.Generic.List`1<System.String>",
+                "Serilog.Events.LoggingLevelSwitch",
+                "System.IDisposable",
+                "Microsoft.CognitiveServices.Speech.NoMatchDetails",
+                "Microsoft.CognitiveServices.Speech.BaseAuthenticationSpeechSynthesisAuthenticationProperties",
+                "System.Collections.Generic.Dictionary`2<System.String, Microsoft.CognitiveServices.Speech.Internal.SpxAudioDataRange>",
+                "GridViewController.SettingsGridViewController",
+                "WhisperUI.RefCallback",
+                "GridViewController.SettingsViewController",
+                "GridViewController.SettingsViewController.SaveStateCallback",
+                "System.Windows.Point",
+                "Microsoft.UI.Xaml.UIElement",
+                "GridViewController.SettingsViewController.UICallback",
+                "WhisperUI.SettingsViewController",
+                "WhisperUI.RowTemplate",
+                "WhisperUI.ScaleConverter",
+                "WhisperUI.SelectedTextColorConverter",
+                "WhisperUI.TabViewControl",
+                "System.Collections.ObjectModel.ObservableCollection`1<ParallaxGalleryControl.TabViewItem>",
+                "System.Collections.ObjectModel.Collection`1<ParallaxGalleryControl.TabViewItem>",
+                "ParallaxGalleryControl.TabViewItem",
+                "WhisperUI.RequestCallback2",
+                "Windows.Foundation.IReference`1<Double>",
+                "System.Windows.Size",
+                "WhisperUI.ToggleRatingsControl",
+                "WhisperUI.GalleryTemplate",
+                "WhisperUI.BlankPage",
+                "MoviesFinder.BlurSheetControl",
+                "System.Collections.ObjectModel.ObservableCollection`1<MoviesFinder.SelectionItem>",
+                "System.Collections.ObjectModel.Collection`1<MoviesFinder.SelectionItem>",
+                "MoviesFinder.SelectionItem",
+                "MoviesFinder.SelectionItem.Task",
+                "WhisperUI.CastingControl",
+                "WhisperUI.ChannelModel",
+                "WhisperUI.ContinueControl",
+                "dalnefen.ScorpioPlayer.Core.Settings.Item",
+                "System.Windows.Controls.Control",
+                "System.Windows.Controls.Control",
+                "Microsoft.UI.Xaml.Controls.TeachingTip",
+                "Microsoft.UI.Xaml.Controls.TeachingTipPlacementMode",
+                "Microsoft.UI.Xaml.DataTemplate",
+                "Microsoft.UI.Xaml.Controls.TeachingTipHeroContentPlacementMode",
+                "Microsoft.UI.Xaml.Controls.TeachingTipTailVisibility",
+                "Microsoft.UI.Xaml.Controls.TeachingTipTemplateSettings",
+                "WhisperUI.GalleryTemplateLeft",
+                "WhisperUI.GalleryTemplateLeft.ViewGenDelegate",
+                "WhisperUI.TileTemplate",
+                "Xamarin.Essentials.VideoSource",
+                "WhisperUI.MovieBasicToRatingsConverter",
+                "MoviesFinder.CoverControl",
+                "dalnefen.ScorpioPlayer.Core.IMDb.Basic",
+                "WhisperUI.BigButtonControl",
+                "WhisperUI.CoverPicControl",
+                "WhisperUI.CoverProductionControl",
+                "WhisperUI.CoverTemplate",
+                "WhisperUI.DialogControl",
+                "WhisperUI.DocumentPage",
+                "WhisperUI.DrawerTemplate",
+                "WhisperUI.DrawerTemplate.ViewGenDelegate",
+                "WhisperUI.DroidControl",
+                "Microsoft.UI.Xaml.Controls.Page",
+                "WhisperUI.DroidRootPage",
+                "WhisperUI.DropdownControl",
+                "WhisperUI.ProgressRingControl",
+                "WhisperUI.EditProfilesPage",
+                "WhisperUI.EpisodeControl",
+                "WhisperUI.ViewModel.ExploreAvatarViewModel",
+                "WhisperUI.ExploreAvatarPage",
+                "WhisperUI.ExploreByTypeControl",
+                "WhisperUI.FlipPictureControl",
+                "WhisperUI.GenreControl",
+                "WhisperUI.IdValue",
+                "System.Object[]",
+                "System.Object[]",
+                "System.Object[]",
+                "WhisperUI.PlaylistSpotlight",
+                "WhisperUI.HeaderdHListControl",
+                "Windows.Foundation.IReference`1<Windows.Foundation.Size>",
+                "Microsoft.UI.Xaml.FrameworkElement",
+                "Windows.Foundation.IReference`1<Int32>",
+                "Microsoft.UI.Xaml.UIElement",
+                "System.Collections.ObjectModel.ObservableCollection`1<MoviesFinder.IItem>",
+                "System.Collections.ObjectModel.Collection`1<MoviesFinder.IItem>",
+                "MoviesFinder.ItemSpotlight",
+                "WhisperUI.AssistantMaxChatPage",
+                "WhisperUI.Llama2ChatPage",
+                "WhisperUI.LoginPage",
+                "WhisperUI.LogoToolControl",
+                "WhisperUI.MediaInfoPagePage",
+                "WhisperUI.MediaInfoSrtPage",
+                "WhisperUI.MediaPlayerFFControl",
+                "WhisperUI.MegaZoomPage",
+                "WhisperUI.MembershipControl",
+                "dalnefen.ScorpioPlayer.Core.Settings.Animation",
+                "WhisperUI.MessageBarPage",
+                "WhisperUI.ModelsPage",
+                "WhisperUI.NullToVisiblityConverter",
+                "WhisperUI.IMDbMetaStringToTextBlockConverter",
+                "WhisperUI.IMDbToRatingsConverter",
+                "WhisperUI.SplitToLinesConverter",
+                "WhisperUI.BoolToGlyphConverter",
+                "WhisperUI.MovieSpecControl",
+                "dalnefen.ScorpioPlayer.Core.IMDb.Main",
+                "WhisperUI.MovieDetailPage",
+                "System.Collections.ObjectModel.ObservableCollection`1<dalnefen.ScorpioPlayer.Core.IMDb.Crew>",
+                "System.Collections.ObjectModel.Collection`1<dalnefen.ScorpioPlayer.Core.IMDb.Crew>",
+                "dalnefen.ScorpioPlayer.Core.IMDb.Crew",
+                "dalnefen.ScorpioPlayer.Core.IMDb.Main",
+                "dalnefen.ScorpioPlayer.Core.IMDb.Episode",
+                "WhisperUI.MultiplePickerControl",
+                "WhisperUI.NetworkPage",
+                "WhisperUI.NextPageControl",
+                "Microsoft.UI.Xaml.UIElement",
+                "WhisperUI.NewProjectControl",
+                "WhisperUI.NoDataControl",
+                "WhisperUI.PathsControl",
+                "WhisperUI.PDFConvertDialog",
+                "WhisperUI.PDFConvertDialog.PrimaryCallbackDelegate",
+                "WhisperUI.PDFConvertDialog.PrimaryCallbackDelegate",
+                "WhisperUI.PDFHomePage",
+                "WhisperUI.PersonPage",
+                "WhisperUI.PhoneStorageControl",
+                "WhisperUI.PlayControl",
+                "WhisperUI.PlaylistSwitherControl",
+                "WhisperUI.PlaylistSwitherControl.ViewGenDelegate",
+                "WhisperUI.PosterControl",
+                "WhisperUI.ProfileControl",
+                "WhisperUI.ProfileEditPage",
+                "WhisperUI.QuestionsPresetTile",
+                "WhisperUI.RAGReferencesControl",
+                "System.Collections.Generic.List`1<WhisperUI.RAGReference>",
+                "WhisperUI.RAGReference",
+                "System.Data.SqlClient.SqlDataReader",
+                "System.Windows.Controls.TextBox[]",
+                "Microsoft.UI.Xaml.Controls.TextBox",
+                "Microsoft.UI.Xaml.Media.AcrylicBrush",
+                "Microsoft.UI.Xaml.Media.XamlCompositionBrushBase",
+                "Microsoft.UI.Xaml.Media.Stretch",
+                "WhisperUI.RootPage",
+                "WhisperUI.SettingsPage",
+                "WhisperUI.SettingsSMSPage",
+                "WhisperUI.ShellIWPage",
+                "WhisperUI.ShellMainPage",
+                "WhisperUI.ShellPage",
+                "Microsoft.UI.Xaml.Controls.NavigationView",
+                "Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode",
+                "Microsoft.UI.Xaml.Controls.AutoSuggestBox",
+                "Microsoft.UI.Xaml.Controls.NavigationViewDisplayMode",
+                "Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible",
+                "Microsoft.UI.Xaml.DataTemplate",
+                "Microsoft.UI.Xaml.Controls.NavigationViewOverflowLabelMode",
+                "Microsoft.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus",
+                "Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled",
+                "Microsoft.UI.Xaml.DependencyObject",
+                "Microsoft.UI.Xaml.Controls.NavigationViewItem",
+                "Microsoft.UI.Xaml.Controls.NavigationViewItemBase",
+                "WhisperUI.ShellPSPage",
+                "WhisperUI.SkeletonHomeControl",
+                "WhisperUI.SoftDeckButtonControl",
+                "WhisperUI.SoftDeckIconPickerControl",
+                "Microsoft.UI.Xaml.Controls.DropDownButton",
+                "Microsoft.UI.Xaml.Controls.ColorPicker",
+                "Microsoft.UI.Xaml.Controls.ColorSpectrumComponents",
+                "Microsoft.UI.Xaml.Controls.ColorSpectrumShape",
+                "Windows.Foundation.IReference`1<Windows.UI.Color>",
+                "WhisperUI.SoftDeckPage",
+                "WhisperUI.SoftDeckPluginCloseControl",
+                "WhisperUI.SoftDeckPluginOpenControl",
+                "WhisperUI.SoftDeckPluginPowershellControl",
+                "WhisperUI.SoftDeckPluginWebsiteControl",
+                "WhisperUI.SpotlightControl",
+                "WhisperUI.StableDiffusionPage",
+                "WhisperUI.SubhubPage",
+                "WhisperUI.SubscriptionPage",
+                "WhisperUI.SubtitleGeneratorPage",
+                "WhisperUI.TCPIPPage",
+                "WhisperUI.TheContentDialog",
+                "WhisperUI.TimeSpanDouble",
+                "WhisperUI.TimeSpanTick",
+                "WhisperUI.ZStackLayout",
+                "Microsoft.UI.Xaml.Controls.NonVirtualizingLayout",
+                "WhisperUI.TranscribePage",
+                "WhisperUI.TranslateGPTPage",
+                "WhisperUI.TranslatePage",
+                "WhisperUI.UTCNowPage",
+                "WhisperUI.DownloadStationForSynologyPage",
+                "Microsoft.UI.Xaml.Controls.NumberBox",
+                "Microsoft.UI.Xaml.Controls.NumberBoxSpinButtonPlacementMode",
+                "Windows.UI.Text.FontWeight",
+                "Microsoft.UI.Text.FontStyle",
+                "Microsoft.UI.Text.FontStretch",
+                "Microsoft.UI.Xaml.Controls.NumberBoxValidationMode",
+                "WhisperUI.TSQLFormatterPage",
+                "WhisperUI.ViewModel.TSQLFormatterViewModel",
+                "WhisperUI.TranslateProPage",
+                "WhisperUI.TTSBlockControl",
+                "WhisperUI.TTSCreateVoiceControl",
+                "WhisperUI.TTSHomePage",
+                "WhisperUI.TTSShellPage",
+                "WhisperUI.TTSSpeakerPage",
+                "WhisperUI.TTSVoicePage",
+                "WhisperUI.UINavigationPage",
+                "WhisperUI.UserPage",
+                "System.Collections.ObjectModel.ObservableCollection`1<WhisperUI.UserPageMenu>",
+                "System.Collections.ObjectModel.Collection`1<WhisperUI.UserPageMenu>",
+                "WhisperUI.UserPageMenu",
+                "System.Collections.ObjectModel.ObservableCollection`1<Microsoft.UI.Xaml.UIElement>",
+                "System.Collections.ObjectModel.Collection`1<Microsoft.UI.Xaml.UIElement>",
+                "WhisperUI.UserProfilesControl",
+                "WhisperUI.VideoUpscalerPage",
+                "WhisperUI.VoiceClonePage",
+                "WhisperUI.VoiceMakerPage",
+                "Microsoft.UI.Xaml.Controls.WebView2",
+                "WhisperUI.WebListModelOutput",
+                "WhisperUI.WebListModelOutput",
+                "WhisperUI.WebViewPage",
+                "WhisperUI.WideListControl",
+                "WhisperUI.BlurTemplate",
+                "WhisperUI.YtDlpPage",
+                "Microsoft.UI.Xaml.Controls.TreeViewNode",
+                "Windows.Foundation.Collections.IVector`1<Microsoft.UI.Xaml.Controls.TreeViewNode>"
+            };
+            _typeTable = new System.Type[] {
+                typeof(global::Microsoft.UI.Xaml.Controls.XamlControlsResources),
+                typeof(global::Microsoft.UI.Xaml.ResourceDictionary),
+                typeof(global::Microsoft.UI.Xaml.DependencyObject),
+                typeof(object),
+                typeof(global::WhisperUI.FuncConverter),
+                typeof(global::Microsoft.UI.Xaml.Data.IValueConverter),
+                typeof(global::Microsoft.UI.Xaml.Controls.AnimatedIcon),
+                typeof(global::Microsoft.UI.Xaml.Controls.IconElement),
+                typeof(global::Microsoft.UI.Xaml.UIElement),
+                typeof(global::Microsoft.Graphics.Canvas.CanvasDevice),
+                typeof(global::Microsoft.UI.Xaml.UIElement),
+                typeof(global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl),
+                typeof(global::Microsoft.UI.Xaml.Controls.ProgressBar),
+                typeof(global::Microsoft.UI.Xaml.Controls.Primitives.RangeBase),
+                typeof(global::System.Type),
+                typeof(global::Microsoft.UI.Xaml.Controls.SplitButton),
+                typeof(global::Microsoft.UI.Xaml.Controls.ContentControl),
+                typeof(global::Windows.UI.Color),
+                typeof(global::Microsoft.UI.Xaml.Markup.MarkupExtension),
+                typeof(global::WhisperUI.TranslateExtension),
+                typeof(global::Microsoft.UI.Xaml.Controls.Page),
+                typeof(global::WhisperUI.AppMakerPage),
+                typeof(global::Microsoft.UI.Xaml.Data.IValueConverter),
+                typeof(global::Microsoft.UI.Xaml.Data.IValueConverter),
+                typeof(global::WhisperUI.BoolToBrushConverter),
+                typeof(global::Microsoft.UI.Xaml.Media.Brush),
+                typeof(global::WhisperUI.NPStatusBarControl),
+                typeof(global::WhisperUI.Base64DecodeEncodePage),
+                typeof(global::WhisperUI.AsyncTextBlockControl),
+                typeof(global::Microsoft.UI.Xaml.Controls.ItemsRepeater),
+                typeof(global::Microsoft.UI.Xaml.FrameworkElement),
+                typeof(global::Microsoft.UI.Xaml.Controls.Layout),
+                typeof(global::Microsoft.UI.Xaml.Controls.Layout),
+                typeof(global::Microsoft.UI.Xaml.Media.ImageSource),
+                typeof(global::Microsoft.UI.Xaml.DependencyProperty),
+                typeof(global::Microsoft.UI.Xaml.Controls.StackLayout),
+                typeof(global::Microsoft.UI.Xaml.Controls.VirtualizingLayout),
+                typeof(global::Microsoft.UI.Xaml.Controls.Layout),
+                typeof(global::Microsoft.UI.Xaml.Controls.IndexBasedLayoutOrientation),
+                typeof(global::System.Collections.Specialized.NotifyCollectionChangedAction),
+                typeof(global::Microsoft.UI.Xaml.Interop.TypeKind),
+                typeof(global::WhisperUI.ChatImageBubble2Control),
+                typeof(global::WhisperUI.ChatBubble2Control),
+                typeof(global::WhisperUI.IDGroupDataTemplateSelector),
+                typeof(global::Microsoft.UI.Xaml.Controls.DataTemplateSelector),
+                typeof(global::Microsoft.UI.Xaml.DataTemplate),
+                typeof(global::WhisperUI.ConversationStyleControl),
+                typeof(global::WhisperUI.QuestionsPresetsControl),
+                typeof(global::WhisperUI.Llama2LogoControl),
+                typeof(global::Microsoft.UI.Xaml.Controls.ProgressRing),
+                typeof(global::Microsoft.UI.Xaml.Controls.Control),
+                typeof(global::Microsoft.UI.Xaml.TextWrapping),
+                typeof(global::WhisperUI.ChatLlamaPage),
+                typeof(global::WhisperUI.ChatPage),
+                typeof(global::WhisperUI.ChatBubbleControl),
+                typeof(global::WhisperUI.RelativeProgressBar),
+                typeof(global::System.TimeSpan?),
+                typeof(global::System.TimeSpan),
+                typeof(global::WhisperUI.ChatPDFPage),
+                typeof(global::WhisperUI.GPTStatusBarControl),
+                typeof(global::Microsoft.UI.Xaml.Controls.UniformGridLayout),
+                typeof(global::Microsoft.UI.Xaml.Controls.UniformGridLayoutItemsJustification),
+                typeof(global::Microsoft.UI.Xaml.Controls.UniformGridLayoutItemsStretch),
+                typeof(double),
+                typeof(global::WhisperUI.HeaderTile),
+                typeof(global::Microsoft.UI.Xaml.Controls.InfoBadge),
+                typeof(global::Microsoft.UI.Xaml.Controls.InfoBadgeTemplateSettings),
+                typeof(global::WhisperUI.HrefTile),
+                typeof(global::WhisperUI.IWTelegramBot),
+                typeof(global::WhisperUI.GPTModelsPage),
+                typeof(global::dalnefen.Toolkit14.NavigationCapsule),
+                typeof(global::System.Collections.ObjectModel.ObservableCollection<global::dalnefen.Toolkit14.MenuItem>),
+                typeof(global::System.Collections.ObjectModel.Collection<global::dalnefen.Toolkit14.MenuItem>),
+                typeof(global::dalnefen.Toolkit14.MenuItem),
+                typeof(global::System.Type),
+                typeof(global::System.Reflection.MemberInfo),
+                typeof(global::WhisperUI.GPTShellPage),
+                typeof(global::Microsoft.UI.Xaml.Media.Imaging.BitmapSource),
+                typeof(global::WhisperUI.ReportAIControl),
+                typeof(global::WhisperUI.LLaVAChatPage),
+                typeof(global::WhisperUI.ConvertCasePage),
+                typeof(global::WhisperUI.DLAddNewPage),
+                typeof(global::WhisperUI.IDGroupDataTemplateSelector),
+                typeof(global::WhisperUI.DLItemControl),
+                typeof(global::WhisperUI.DLItemControl),
+                typeof(global::WhisperUI.DLHomePage),
+                typeof(global::WhisperUI.ProgressBarBits),
+                typeof(global::WhisperUI.ByteToColorConverter),
+                typeof(global::Microsoft.UI.Xaml.Media.Brush),
+                typeof(global::WhisperUI.GlyphConverter),
+                typeof(global::WhisperUI.DLItemFileControl),
+                typeof(global::WhisperUI.DLItemFileControl),
+                typeof(global::WhisperUI.DLItemDetailPage),
+                typeof(global::WhisperUI.DLItemsPage),
+                typeof(global::WhisperUI.DLNewPage),
+                typeof(global::WhisperUI.DLSettingsPage),
+                typeof(global::WhisperUI.LogoLeftTopControl),
+                typeof(global::WhisperUI.DLStatusBarControl),
+                typeof(global::WhisperUI.DLShellPage),
+                typeof(global::Microsoft.UI.Xaml.Controls.ImageIcon),
+                typeof(global::Microsoft.UI.Xaml.Controls.IconElement),
+                typeof(global::WhisperUI.FloatWindow),
+                typeof(global::Microsoft.UI.Xaml.Window),
+                typeof(global::WhisperUI.PodcastExplorePage),
+                typeof(global::WhisperUI.FRPUIPage),
+                typeof(global::WhisperUI.NotepadPage),
+                typeof(global::WhisperUI.NullToVisiblityConverter),
+                typeof(global::WhisperUI.NullToBoolConverter),
+                typeof(global::WhisperUI.PasswordConverter),
+                typeof(global::WhisperUI.DeviceFamilyTrigger),
+                typeof(global::Microsoft.UI.Xaml.StateTriggerBase),
+                typeof(global::WhisperUI.PassMainPage),
+                typeof(global::WhisperUI.PassMainPage.DeviceFamily),
+                typeof(global::WhisperUI.PinPage),
+                typeof(global::WhisperUI.TimeSpanTimeSpanDoubleValueConverter),
+                typeof(global::WhisperUI.LogoModelControl),
+                typeof(global::WhisperUI.BatchPhotoFacePage),
+                typeof(global::WhisperUI.BatchPhotoPage),
+                typeof(global::WhisperUI.FaceClonePage),
+                typeof(global::WhisperUI.FaceFusionPage),
+                typeof(global::WhisperUI.FaceFusionWebPage),
+                typeof(global::WhisperUI.LogoLeftTopLargeControl),
+                typeof(global::WhisperUI.FaceSwapPage),
+                typeof(global::WhisperUI.ChatImageBubbleControl),
+                typeof(global::WhisperUI.PhotoMakerPage),
+                typeof(global::WhisperUI.VideoMakerPage),
+                typeof(global::Microsoft.UI.Xaml.Controls.Expander),
+                typeof(global::Microsoft.UI.Xaml.Controls.ExpandDirection),
+                typeof(global::Microsoft.UI.Xaml.Controls.ExpanderTemplateSettings),
+                typeof(global::WhisperUI.ModelStyleControl),
+                typeof(global::WhisperUI.FasterWhisperPage),
+                typeof(global::WhisperUI.NssmControl),
+                typeof(global::WhisperUI.TimeSpanToDoubleConverter),
+                typeof(global::WhisperUI.FloatToDoubleConverter),
+                typeof(global::WhisperUI.VideoPlayerPage),
+                typeof(global::WhisperUI.MainWindow),
+                typeof(global::Microsoft.UI.Xaml.Media.SolidColorBrush),
+                typeof(global::Microsoft.UI.Xaml.Controls.NavigationView),
+                typeof(global::WhisperUI.YoutubePage),
+                typeof(global::WhisperUI.BuyProControl),
+                typeof(global::WhisperUI.CodeEditorControl),
+                typeof(global::System.Numerics.Vector3),
+                typeof(global::WhisperUI.HomePageHeaderImage),
+                typeof(global::H.NotifyIcon.TaskbarIcon),
+                typeof(global::H.NotifyIcon.ContextMenuMode),
+                typeof(global::H.NotifyIcon.Core.PopupActivationMode),
+                typeof(global::System.ValueType),
+                typeof(global::Microsoft.UI.Xaml.FrameworkElement),
+                typeof(global::System.Windows.Point),
+                typeof(global::System.Drawing.PointF),
+                typeof(global::System.Drawing.Size),
+                typeof(global::Windows.Graphics.DirectX.DirectXAlphaMode),
+                typeof(global::Microsoft.UI.Xaml.UIElement),
+                typeof(global::WhisperUI.LogoControl),
+                typeof(global::WhisperUI.AddWordPage),
+                typeof(global::Microsoft.UI.Xaml.Controls.RadioButtons),
+                typeof(global::System.Collections.Generic.IList<object>),
+                typeof(global::WhisperUI.AIOCRPage),
+                typeof(global::WhisperUI.AIImageQnAPage),
+                typeof(global::WhisperUI.AIFFmpegPage),
+                typeof(global::WhisperUI.ViewModel.AIFFmpegViewModel),
+                typeof(global::dalnefen.Toolkit14.ViewModelBase),
+                typeof(global::WhisperUI.ViewModel.AIOCRViewModel),
+                typeof(global::WhisperUI.HelloWorldPage),
+                typeof(global::WhisperUI.AIPowerShellPage),
+                typeof(global::WhisperUI.AIAskTubePage),
+                typeof(global::WhisperUI.ViewModel.AIChatViewModel),
+                typeof(global::WhisperUI.AIDOCXQnAPage),
+                typeof(global::WhisperUI.DocumentQnAViewModelBase),
+                typeof(global::dalnefen.Toolkit14.ViewModelBase),
+                typeof(global::WhisperUI.AIXLSXQnAPage),
+                typeof(global::WhisperUI.DocumentQnAViewModelBase),
+                typeof(global::dalnefen.Toolkit14.ViewModelBase),
+                typeof(global::WhisperUI.AIPPTXQnAPage),
+                typeof(global::WhisperUI.DocumentQnAViewModelBase),
+                typeof(global::dalnefen.Toolkit14.ViewModelBase),
+                typeof(global::WhisperUI.AIPDFQnAPage),
+                typeof(global::WhisperUI.DocumentQnAViewModelBase),
+                typeof(global::dalnefen.Toolkit14.ViewModelBase),
+                typeof(global::WhisperUI.AITextTranslatorPage),
+                typeof(global::WhisperUI.AIPDFGeneratorPage),
+                typeof(global::WhisperUI.AIDOCXGeneratorPage),
+                typeof(global::WhisperUI.AIXLSXGeneratorPage),
+                typeof(global::WhisperUI.AIPPTXGeneratorPage),
+                typeof(global::Windows.System.DispatcherQueue),
+                typeof(global::WhisperUI.AICurrencyPage),
+                typeof(global::WhisperUI.CurrencySelectionDialog),
+                typeof(global::Microsoft.UI.Xaml.Controls.ContentDialog),
+                typeof(global::WhisperUI.ViewModel.CurrencySelectionDialogViewModel),
+                typeof(global::WhisperUI.AppSelectionPage),
+                typeof(global::WhisperUI.Aria2NgPage),
+                typeof(global::WhisperUI.TimelineBlocksControl),
+                typeof(global::System.Collections.ObjectModel.ObservableCollection<global::WhisperUI.TTSMessageBlock>),
+                typeof(global::System.Collections.ObjectModel.Collection<global::WhisperUI.TTSMessageBlock>),
+                typeof(global::WhisperUI.TTSMessageBlock),
+                typeof(global::Microsoft.CognitiveServices.Speech.PropertyCollection),
+                typeof(global::System.AssemblyLoadEventHandler),
+                typeof(global::Microsoft.CognitiveServices.Speech.PropertyCollection),
+                typeof(void*[]),
+                typeof(void*),
+                typeof(global::Microsoft.CognitiveServices.Speech.PropertyCollection.BoolDelegate),
+                typeof(global::WhisperUI.ChatTTSPage),
+                typeof(global::WhisperUI.SmallHeaderTile),
+                typeof(global::WhisperUI.DictationPage),
+                typeof(global::WhisperUI.EditorPage),
+                typeof(global::WhisperUI.FasterSpeakerPage),
+                typeof(global::WhisperUI.FasterTTSPage),
+                typeof(global::WhisperUI.HeicConversionPage),
+                typeof(global::WhisperUI.HeicHomePage),
+                typeof(global::WhisperUI.Toolkit14.HeicShellPage),
+                typeof(global::WhisperUI.MessageBarControl),
+                typeof(global::WhisperUI.HTTPPage),
+                typeof(global::WhisperUI.ImageUpscalerPage),
+                typeof(global::WhisperUI.ImagineItPage),
+                typeof(global::WhisperUI.AITinyBananaPage),
+                typeof(global::WhisperUI.AIPhotoOpsPage),
+                typeof(global::WhisperUI.SQLDatabaseExporterPage),
+                typeof(global::WhisperUI.EmailExporterPage),
+                typeof(global::WhisperUI.EmailConnectionSettingsDialog),
+                typeof(global::WhisperUI.AISQLQueryBuilderPage),
+                typeof(global::WhisperUI.SQLConnectionSettingsDialog),
+                typeof(global::WhisperUI.ImmerseWindow),
+                typeof(global::WhisperUI.BooleanToVisiblityConverter),
+                typeof(global::WhisperUI.BoolToBrushIWConverter),
+                typeof(global::WhisperUI.BoolReverveConverter),
+                typeof(global::WhisperUI.PositiveConverter),
+                typeof(global::WhisperUI.CountListConverter),
+                typeof(global::WhisperUI.ExampleConverter),
+                typeof(global::WhisperUI.ColorConverter),
+                typeof(global::WhisperUI.NullToVisiblityXConverter),
+                typeof(global::WhisperUI.OneStringToVisiblityConverter),
+                typeof(global::WhisperUI.IWMainPage),
+                typeof(global::WhisperUI.ViewModel.MainPageViewModel),
+                typeof(global::WhisperUI.ViewModel.MainPageViewModel),
+                typeof(global::WhisperUI.LearningPage),
+                typeof(global::WhisperUI.SelectorControl.ListItemSelectorControl),
+                typeof(global::WhisperUI.ViewModel.MainPageViewModel),
+                typeof(global::WhisperUI.LiveDictationPage),
+                typeof(global::WhisperUI.LiveHomePage),
+                typeof(global::WhisperUI.MagnetIOPage),
+                typeof(global::WhisperUI.LogoControl),
+                typeof(global::WhisperUI.FuncConverter),
+                typeof(global::WhisperUI.GenericJSON2Control),
+                typeof(global::Newtonsoft.Json.Linq.JObject),
+                typeof(global::Newtonsoft.Json.Linq.JContainer),
+                typeof(global::Newtonsoft.Json.Linq.JToken),
+                typeof(global::Newtonsoft.Json.Linq.JTokenType),
+                typeof(global::WhisperUI.GenericJSONControl),
+                typeof(global::WhisperUI.MediaSessionControl),
+                typeof(global::WhisperUI.BadgePanel),
+                typeof(global::WhisperUI.ParallaxGallery),
+                typeof(global::Microsoft.UI.Xaml.Controls.ScrollViewer),
+                typeof(global::System.Numerics.Matrix4x4),
+                typeof(global::WhisperUI.SampleControl),
+                typeof(global::WhisperUI.RowTemplate),
+                typeof(global::WhisperUI.CellItem),
+                typeof(global::WhisperUI.ButtonTemplate),
+                typeof(global::WhisperUI.CheckBoxTemplate),
+                typeof(global::WhisperUI.ComboBoxTemplate),
+                typeof(global::WhisperUI.TextBoxTemplate),
+                typeof(global::System.Windows.Media.Color),
+                typeof(global::Microsoft.UI.Xaml.Media.SolidColorBrush),
+                typeof(global::WhisperUI.RowTemplate),
+                typeof(global::WhisperUI.PersonSelectorTemplate),
+                typeof(global::WhisperUI.SimplePersonSelectorTemplate),
+                typeof(global::System.Collections.Generic.List<string>),
+                typeof(global::Serilog.Core.LoggingLevelSwitch),
+                typeof(global::System.IDisposable),
+                typeof(global::Microsoft.CognitiveServices.Speech.NoMatchDetails),
+                typeof(global::Microsoft.CognitiveServices.Speech.BaseAuthenticationSpeechSynthesisAuthenticationProperties),
+                typeof(global::System.Collections.Generic.Dictionary<string, global::Microsoft.CognitiveServices.Speech.Internal.SpxAudioDataRange>),
+                typeof(global::GridViewController.SettingsGridViewController),
+                typeof(global::WhisperUI.RefCallback),
+                typeof(global::GridViewController.SettingsViewController),
+                typeof(global::GridViewController.SettingsViewController.SaveStateCallback),
+                typeof(global::System.Windows.Point),
+                typeof(global::Microsoft.UI.Xaml.UIElement),
+                typeof(global::GridViewController.SettingsViewController.UICallback),
+                typeof(global::WhisperUI.SettingsViewController),
+                typeof(global::WhisperUI.RowTemplate),
+                typeof(global::WhisperUI.ScaleConverter),
+                typeof(global::WhisperUI.SelectedTextColorConverter),
+                typeof(global::WhisperUI.TabViewControl),
+                typeof(global::System.Collections.ObjectModel.ObservableCollection<global::ParallaxGalleryControl.TabViewItem>),
+                typeof(global::System.Collections.ObjectModel.Collection<global::ParallaxGalleryControl.TabViewItem>),
+                typeof(global::ParallaxGalleryControl.TabViewItem),
+                typeof(global::WhisperUI.RequestCallback2),
+                typeof(double?),
+                typeof(global::System.Windows.Size),
+                typeof(global::WhisperUI.ToggleRatingsControl),
+                typeof(global::WhisperUI.GalleryTemplate),
+                typeof(global::WhisperUI.BlankPage),
+                typeof(global::MoviesFinder.BlurSheetControl),
+                typeof(global::System.Collections.ObjectModel.ObservableCollection<global::MoviesFinder.SelectionItem>),
+                typeof(global::System.Collections.ObjectModel.Collection<global::MoviesFinder.SelectionItem>),
+                typeof(global::MoviesFinder.SelectionItem),
+                typeof(global::MoviesFinder.SelectionItem.Task),
+                typeof(global::WhisperUI.CastingControl),
+                typeof(global::WhisperUI.ChannelModel),
+                typeof(global::WhisperUI.ContinueControl),
+                typeof(global::dalnefen.ScorpioPlayer.Core.Settings.Item),
+                typeof(global::System.Windows.Controls.Control),
+                typeof(global::System.Windows.Controls.Control),
+                typeof(global::Microsoft.UI.Xaml.Controls.TeachingTip),
+                typeof(global::Microsoft.UI.Xaml.Controls.TeachingTipPlacementMode),
+                typeof(global::Microsoft.UI.Xaml.DataTemplate),
+                typeof(global::Microsoft.UI.Xaml.Controls.TeachingTipHeroContentPlacementMode),
+                typeof(global::Microsoft.UI.Xaml.Controls.TeachingTipTailVisibility),
+                typeof(global::Microsoft.UI.Xaml.Controls.TeachingTipTemplateSettings),
+                typeof(global::WhisperUI.GalleryTemplateLeft),
+                typeof(global::WhisperUI.GalleryTemplateLeft.ViewGenDelegate),
+                typeof(global::WhisperUI.TileTemplate),
+                typeof(global::Xamarin.Essentials.VideoSource),
+                typeof(global::WhisperUI.MovieBasicToRatingsConverter),
+                typeof(global::MoviesFinder.CoverControl),
+                typeof(global::dalnefen.ScorpioPlayer.Core.IMDb.Basic),
+                typeof(global::WhisperUI.BigButtonControl),
+                typeof(global::WhisperUI.CoverPicControl),
+                typeof(global::WhisperUI.CoverProductionControl),
+                typeof(global::WhisperUI.CoverTemplate),
+                typeof(global::WhisperUI.DialogControl),
+                typeof(global::WhisperUI.DocumentPage),
+                typeof(global::WhisperUI.DrawerTemplate),
+                typeof(global::WhisperUI.DrawerTemplate.ViewGenDelegate),
+                typeof(global::WhisperUI.DroidControl),
+                typeof(global::Microsoft.UI.Xaml.Controls.Page),
+                typeof(global::WhisperUI.DroidRootPage),
+                typeof(global::WhisperUI.DropdownControl),
+                typeof(global::WhisperUI.ProgressRingControl),
+                typeof(global::WhisperUI.EditProfilesPage),
+                typeof(global::WhisperUI.EpisodeControl),
+                typeof(global::WhisperUI.ViewModel.ExploreAvatarViewModel),
+                typeof(global::WhisperUI.ExploreAvatarPage),
+                typeof(global::WhisperUI.ExploreByTypeControl),
+                typeof(global::WhisperUI.FlipPictureControl),
+                typeof(global::WhisperUI.GenreControl),
+                typeof(global::WhisperUI.IdValue),
+                typeof(object[]),
+                typeof(object[]),
+                typeof(object[]),
+                typeof(global::WhisperUI.PlaylistSpotlight),
+                typeof(global::WhisperUI.HeaderdHListControl),
+                typeof(global::Windows.Foundation.Size?),
+                typeof(global::Microsoft.UI.Xaml.FrameworkElement),
+                typeof(int?),
+                typeof(global::Microsoft.UI.Xaml.UIElement),
+                typeof(global::System.Collections.ObjectModel.ObservableCollection<global::MoviesFinder.IItem>),
+                typeof(global::System.Collections.ObjectModel.Collection<global::MoviesFinder.IItem>),
+                typeof(global::MoviesFinder.ItemSpotlight),
+                typeof(global::WhisperUI.AssistantMaxChatPage),
+                typeof(global::WhisperUI.Llama2ChatPage),
+                typeof(global::WhisperUI.LoginPage),
+                typeof(global::WhisperUI.LogoToolControl),
+                typeof(global::WhisperUI.MediaInfoPagePage),
+                typeof(global::WhisperUI.MediaInfoSrtPage),
+                typeof(global::WhisperUI.MediaPlayerFFControl),
+                typeof(global::WhisperUI.MegaZoomPage),
+                typeof(global::WhisperUI.MembershipControl),
+                typeof(global::dalnefen.ScorpioPlayer.Core.Settings.Animation),
+                typeof(global::WhisperUI.MessageBarPage),
+                typeof(global::WhisperUI.ModelsPage),
+                typeof(global::WhisperUI.NullToVisiblityConverter),
+                typeof(global::WhisperUI.IMDbMetaStringToTextBlockConverter),
+                typeof(global::WhisperUI.IMDbToRatingsConverter),
+                typeof(global::WhisperUI.SplitToLinesConverter),
+                typeof(global::WhisperUI.BoolToGlyphConverter),
+                typeof(global::WhisperUI.MovieSpecControl),
+                typeof(global::dalnefen.ScorpioPlayer.Core.IMDb.Main),
+                typeof(global::WhisperUI.MovieDetailPage),
+                typeof(global::System.Collections.ObjectModel.ObservableCollection<global::dalnefen.ScorpioPlayer.Core.IMDb.Crew>),
+                typeof(global::System.Collections.ObjectModel.Collection<global::dalnefen.ScorpioPlayer.Core.IMDb.Crew>),
+                typeof(global::dalnefen.ScorpioPlayer.Core.IMDb.Crew),
+                typeof(global::dalnefen.ScorpioPlayer.Core.IMDb.Main),
+                typeof(global::dalnefen.ScorpioPlayer.Core.IMDb.Episode),
+                typeof(global::WhisperUI.MultiplePickerControl),
+                typeof(global::WhisperUI.NetworkPage),
+                typeof(global::WhisperUI.NextPageControl),
+                typeof(global::Microsoft.UI.Xaml.UIElement),
+                typeof(global::WhisperUI.NewProjectControl),
+                typeof(global::WhisperUI.NoDataControl),
+                typeof(global::WhisperUI.PathsControl),
+                typeof(global::WhisperUI.PDFConvertDialog),
+                typeof(global::WhisperUI.PDFConvertDialog.PrimaryCallbackDelegate),
+                typeof(global::WhisperUI.PDFConvertDialog.PrimaryCallbackDelegate),
+                typeof(global::WhisperUI.PDFHomePage),
+                typeof(global::WhisperUI.PersonPage),
+                typeof(global::WhisperUI.PhoneStorageControl),
+                typeof(global::WhisperUI.PlayControl),
+                typeof(global::WhisperUI.PlaylistSwitherControl),
+                typeof(global::WhisperUI.PlaylistSwitherControl.ViewGenDelegate),
+                typeof(global::WhisperUI.PosterControl),
+                typeof(global::WhisperUI.ProfileControl),
+                typeof(global::WhisperUI.ProfileEditPage),
+                typeof(global::WhisperUI.QuestionsPresetTile),
+                typeof(global::WhisperUI.RAGReferencesControl),
+                typeof(global::System.Collections.Generic.List<global::WhisperUI.RAGReference>),
+                typeof(global::WhisperUI.RAGReference),
+                typeof(global::System.Data.SqlClient.SqlDataReader),
+                typeof(global::System.Windows.Controls.TextBox[]),
+                typeof(global::Microsoft.UI.Xaml.Controls.TextBox),
+                typeof(global::Microsoft.UI.Xaml.Media.AcrylicBrush),
+                typeof(global::Microsoft.UI.Xaml.Media.XamlCompositionBrushBase),
+                typeof(global::Microsoft.UI.Xaml.Media.Stretch),
+                typeof(global::WhisperUI.RootPage),
+                typeof(global::WhisperUI.SettingsPage),
+                typeof(global::WhisperUI.SettingsSMSPage),
+                typeof(global::WhisperUI.ShellIWPage),
+                typeof(global::WhisperUI.ShellMainPage),
+                typeof(global::WhisperUI.ShellPage),
+                typeof(global::Microsoft.UI.Xaml.Controls.NavigationView),
+                typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode),
+                typeof(global::Microsoft.UI.Xaml.Controls.AutoSuggestBox),
+                typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewDisplayMode),
+                typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible),
+                typeof(global::Microsoft.UI.Xaml.DataTemplate),
+                typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewOverflowLabelMode),
+                typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus),
+                typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled),
+                typeof(global::Microsoft.UI.Xaml.DependencyObject),
+                typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewItem),
+                typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewItemBase),
+                typeof(global::WhisperUI.ShellPSPage),
+                typeof(global::WhisperUI.SkeletonHomeControl),
+                typeof(global::WhisperUI.SoftDeckButtonControl),
+                typeof(global::WhisperUI.SoftDeckIconPickerControl),
+                typeof(global::Microsoft.UI.Xaml.Controls.DropDownButton),
+                typeof(global::Microsoft.UI.Xaml.Controls.ColorPicker),
+                typeof(global::Microsoft.UI.Xaml.Controls.ColorSpectrumComponents),
+                typeof(global::Microsoft.UI.Xaml.Controls.ColorSpectrumShape),
+                typeof(global::Windows.UI.Color?),
+                typeof(global::WhisperUI.SoftDeckPage),
+                typeof(global::WhisperUI.SoftDeckPluginCloseControl),
+                typeof(global::WhisperUI.SoftDeckPluginOpenControl),
+                typeof(global::WhisperUI.SoftDeckPluginPowershellControl),
+                typeof(global::WhisperUI.SoftDeckPluginWebsiteControl),
+                typeof(global::WhisperUI.SpotlightControl),
+                typeof(global::WhisperUI.StableDiffusionPage),
+                typeof(global::WhisperUI.SubhubPage),
+                typeof(global::WhisperUI.SubscriptionPage),
+                typeof(global::WhisperUI.SubtitleGeneratorPage),
+                typeof(global::WhisperUI.TCPIPPage),
+                typeof(global::WhisperUI.TheContentDialog),
+                typeof(global::WhisperUI.TimeSpanDouble),
+                typeof(global::WhisperUI.TimeSpanTick),
+                typeof(global::WhisperUI.ZStackLayout),
+                typeof(global::Microsoft.UI.Xaml.Controls.NonVirtualizingLayout),
+                typeof(global::WhisperUI.TranscribePage),
+                typeof(global::WhisperUI.TranslateGPTPage),
+                typeof(global::WhisperUI.TranslatePage),
+                typeof(global::WhisperUI.UTCNowPage),
+                typeof(global::WhisperUI.DownloadStationForSynologyPage),
+                typeof(global::Microsoft.UI.Xaml.Controls.NumberBox),
+                typeof(global::Microsoft.UI.Xaml.Controls.NumberBoxSpinButtonPlacementMode),
+                typeof(global::Windows.UI.Text.FontWeight),
+                typeof(global::Windows.UI.Text.FontStyle),
+                typeof(global::Windows.UI.Text.FontStretch),
+                typeof(global::Microsoft.UI.Xaml.Controls.NumberBoxValidationMode),
+                typeof(global::WhisperUI.TSQLFormatterPage),
+                typeof(global::WhisperUI.ViewModel.TSQLFormatterViewModel),
+                typeof(global::WhisperUI.TranslateProPage),
+                typeof(global::WhisperUI.TTSBlockControl),
+                typeof(global::WhisperUI.TTSCreateVoiceControl),
+                typeof(global::WhisperUI.TTSHomePage),
+                typeof(global::WhisperUI.TTSShellPage),
+                typeof(global::WhisperUI.TTSSpeakerPage),
+                typeof(global::WhisperUI.TTSVoicePage),
+                typeof(global::WhisperUI.UINavigationPage),
+                typeof(global::WhisperUI.UserPage),
+                typeof(global::System.Collections.ObjectModel.ObservableCollection<global::WhisperUI.UserPageMenu>),
+                typeof(global::System.Collections.ObjectModel.Collection<global::WhisperUI.UserPageMenu>),
+                typeof(global::WhisperUI.UserPageMenu),
+                typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Microsoft.UI.Xaml.UIElement>),
+                typeof(global::System.Collections.ObjectModel.Collection<global::Microsoft.UI.Xaml.UIElement>),
+                typeof(global::WhisperUI.UserProfilesControl),
+                typeof(global::WhisperUI.VideoUpscalerPage),
+                typeof(global::WhisperUI.VoiceClonePage),
+                typeof(global::WhisperUI.VoiceMakerPage),
+                typeof(global::Microsoft.UI.Xaml.Controls.WebView2),
+                typeof(global::WhisperUI.WebListModelOutput),
+                typeof(global::WhisperUI.WebListModelOutput),
+                typeof(global::WhisperUI.WebViewPage),
+                typeof(global::WhisperUI.WideListControl),
+                typeof(global::WhisperUI.BlurTemplate),
+                typeof(global::WhisperUI.YtDlpPage),
+                typeof(global::Microsoft.UI.Xaml.Controls.TreeViewNode),
+                typeof(global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.Controls.TreeViewNode>)
+            };
+        }
+
+        private int LookupTypeIndexByName(string typeName) {
+            if (_typeNameTable == null) {
+                InitTypeTables();
+            }
+            for (int i = 0; i < _typeNameTable.Length; i++) {
+                if (string.CompareOrdinal(_typeNameTable[i], typeName) == 0) {
+                    return i;
+                }
+            }
+            return -1;
+        }
+
+        private int LookupTypeIndexByType(System.Type type) {
+            if (_typeTable == null) {
+                InitTypeTables();
+            }
+            for (int i = 0; i < _typeTable.Length; i++) {
+                if (type == _typeTable[i]) {
+                    return i;
+                }
+            }
+            return -1;
+        }
+
+        private object Activate_0_XamlControlsResources() { return new global::Microsoft.UI.Xaml.Controls.XamlControlsResources(); }
+        private object Activate_4_FuncConverter() { return new global::WhisperUI.FuncConverter(); }
+        private object Activate_6_AnimatedIcon() { return new global::Microsoft.UI.Xaml.Controls.AnimatedIcon(); }
+        private object Activate_12_ProgressBar() { return new global::Microsoft.UI.Xaml.Controls.ProgressBar(); }
+        private object Activate_15_SplitButton() { return new global::Microsoft.UI.Xaml.Controls.SplitButton(); }
+        private object Activate_19_TranslateExtension() { return new global::WhisperUI.TranslateExtension(); }
+        private object Activate_21_AppMakerPage() { return new global::WhisperUI.AppMakerPage(); }
+        private object Activate_24_BoolToBrushConverter() { return new global::WhisperUI.BoolToBrushConverter(); }
+        private object Activate_26_NPStatusBarControl() { return new global::WhisperUI.NPStatusBarControl(); }
+        private object Activate_27_Base64DecodeEncodePage() { return new global::WhisperUI.Base64DecodeEncodePage(); }
+        private object Activate_28_AsyncTextBlockControl() { return new global::WhisperUI.AsyncTextBlockControl(); }
+        private object Activate_29_ItemsRepeater() { return new global::Microsoft.UI.Xaml.Controls.ItemsRepeater(); }
+        private object Activate_35_StackLayout() { return new global::Microsoft.UI.Xaml.Controls.StackLayout(); }
+        private object Activate_36_VirtualizingLayout() { return new global::Microsoft.UI.Xaml.Controls.VirtualizingLayout(); }
+        private object Activate_41_ChatImageBubble2Control() { return new global::WhisperUI.ChatImageBubble2Control(); }
+        private object Activate_43_IDGroupDataTemplateSelector() { return new global::WhisperUI.IDGroupDataTemplateSelector(); }
+        private object Activate_46_ConversationStyleControl() { return new global::WhisperUI.ConversationStyleControl(); }
+        private object Activate_47_QuestionsPresetsControl() { return new global::WhisperUI.QuestionsPresetsControl(); }
+        private object Activate_48_Llama2LogoControl() { return new global::WhisperUI.Llama2LogoControl(); }
+        private object Activate_49_ProgressRing() { return new global::Microsoft.UI.Xaml.Controls.ProgressRing(); }
+        private object Activate_52_ChatLlamaPage() { return new global::WhisperUI.ChatLlamaPage(); }
+        private object Activate_53_ChatPage() { return new global::WhisperUI.ChatPage(); }
+        private object Activate_54_ChatBubbleControl() { return new global::WhisperUI.ChatBubbleControl(); }
+        private object Activate_55_RelativeProgressBar() { return new global::WhisperUI.RelativeProgressBar(); }
+        private object Activate_58_ChatPDFPage() { return new global::WhisperUI.ChatPDFPage(); }
+        private object Activate_59_GPTStatusBarControl() { return new global::WhisperUI.GPTStatusBarControl(); }
+        private object Activate_60_UniformGridLayout() { return new global::Microsoft.UI.Xaml.Controls.UniformGridLayout(); }
+        private object Activate_64_HeaderTile() { return new global::WhisperUI.HeaderTile(); }
+        private object Activate_65_InfoBadge() { return new global::Microsoft.UI.Xaml.Controls.InfoBadge(); }
+        private object Activate_67_HrefTile() { return new global::WhisperUI.HrefTile(); }
+        private object Activate_69_GPTModelsPage() { return new global::WhisperUI.GPTModelsPage(); }
+        private object Activate_70_NavigationCapsule() { return new global::dalnefen.Toolkit14.NavigationCapsule(); }
+        private object Activate_72_Collection() { return new global::System.Collections.ObjectModel.Collection<global::dalnefen.Toolkit14.MenuItem>(); }
+        private object Activate_73_MenuItem() { return new global::dalnefen.Toolkit14.MenuItem(); }
+        private object Activate_76_GPTShellPage() { return new global::WhisperUI.GPTShellPage(); }
+        private object Activate_78_ReportAIControl() { return new global::WhisperUI.ReportAIControl(); }
+        private object Activate_79_LLaVAChatPage() { return new global::WhisperUI.LLaVAChatPage(); }
+        private object Activate_80_ConvertCasePage() { return new global::WhisperUI.ConvertCasePage(); }
+        private object Activate_81_DLAddNewPage() { return new global::WhisperUI.DLAddNewPage(); }
+        private object Activate_82_IDGroupDataTemplateSelector() { return new global::WhisperUI.IDGroupDataTemplateSelector(); }
+        private object Activate_83_DLItemControl() { return new global::WhisperUI.DLItemControl(); }
+        private object Activate_85_DLHomePage() { return new global::WhisperUI.DLHomePage(); }
+        private object Activate_86_ProgressBarBits() { return new global::WhisperUI.ProgressBarBits(); }
+        private object Activate_87_ByteToColorConverter() { return new global::WhisperUI.ByteToColorConverter(); }
+        private object Activate_89_GlyphConverter() { return new global::WhisperUI.GlyphConverter(); }
+        private object Activate_90_DLItemFileControl() { return new global::WhisperUI.DLItemFileControl(); }
+        private object Activate_92_DLItemDetailPage() { return new global::WhisperUI.DLItemDetailPage(); }
+        private object Activate_93_DLItemsPage() { return new global::WhisperUI.DLItemsPage(); }
+        private object Activate_94_DLNewPage() { return new global::WhisperUI.DLNewPage(); }
+        private object Activate_95_DLSettingsPage() { return new global::WhisperUI.DLSettingsPage(); }
+        private object Activate_96_LogoLeftTopControl() { return new global::WhisperUI.LogoLeftTopControl(); }
+        private object Activate_97_DLStatusBarControl() { return new global::WhisperUI.DLStatusBarControl(); }
+        private object Activate_98_DLShellPage() { return new global::WhisperUI.DLShellPage(); }
+        private object Activate_99_ImageIcon() { return new global::Microsoft.UI.Xaml.Controls.ImageIcon(); }
+        private object Activate_101_FloatWindow() { return new global::WhisperUI.FloatWindow(); }
+        private object Activate_103_PodcastExplorePage() { return new global::WhisperUI.PodcastExplorePage(); }
+        private object Activate_104_FRPUIPage() { return new global::WhisperUI.FRPUIPage(); }
+        private object Activate_105_NotepadPage() { return new global::WhisperUI.NotepadPage(); }
+        private object Activate_106_NullToVisiblityConverter() { return new global::WhisperUI.NullToVisiblityConverter(); }
+        private object Activate_107_NullToBoolConverter() { return new global::WhisperUI.NullToBoolConverter(); }
+        private object Activate_108_PasswordConverter() { return new global::WhisperUI.PasswordConverter(); }
+        private object Activate_109_DeviceFamilyTrigger() { return new global::WhisperUI.DeviceFamilyTrigger(); }
+        private object Activate_111_PassMainPage() { return new global::WhisperUI.PassMainPage(); }
+        private object Activate_113_PinPage() { return new global::WhisperUI.PinPage(); }
+        private object Activate_114_TimeSpanTimeSpanDoubleValueConverter() { return new global::WhisperUI.TimeSpanTimeSpanDoubleValueConverter(); }
+        private object Activate_115_LogoModelControl() { return new global::WhisperUI.LogoModelControl(); }
+        private object Activate_116_BatchPhotoFacePage() { return new global::WhisperUI.BatchPhotoFacePage(); }
+        private object Activate_117_BatchPhotoPage() { return new global::WhisperUI.BatchPhotoPage(); }
+        private object Activate_118_FaceClonePage() { return new global::WhisperUI.FaceClonePage(); }
+        private object Activate_119_FaceFusionPage() { return new global::WhisperUI.FaceFusionPage(); }
+        private object Activate_120_FaceFusionWebPage() { return new global::WhisperUI.FaceFusionWebPage(); }
+        private object Activate_121_LogoLeftTopLargeControl() { return new global::WhisperUI.LogoLeftTopLargeControl(); }
+        private object Activate_122_FaceSwapPage() { return new global::WhisperUI.FaceSwapPage(); }
+        private object Activate_123_ChatImageBubbleControl() { return new global::WhisperUI.ChatImageBubbleControl(); }
+        private object Activate_124_PhotoMakerPage() { return new global::WhisperUI.PhotoMakerPage(); }
+        private object Activate_125_VideoMakerPage() { return new global::WhisperUI.VideoMakerPage(); }
+        private object Activate_126_Expander() { return new global::Microsoft.UI.Xaml.Controls.Expander(); }
+        private object Activate_129_ModelStyleControl() { return new global::WhisperUI.ModelStyleControl(); }
+        private object Activate_130_FasterWhisperPage() { return new global::WhisperUI.FasterWhisperPage(); }
+        private object Activate_131_NssmControl() { return new global::WhisperUI.NssmControl(); }
+        private object Activate_132_TimeSpanToDoubleConverter() { return new global::WhisperUI.TimeSpanToDoubleConverter(); }
+        private object Activate_133_FloatToDoubleConverter() { return new global::WhisperUI.FloatToDoubleConverter(); }
+        private object Activate_134_VideoPlayerPage() { return new global::WhisperUI.VideoPlayerPage(); }
+        private object Activate_135_MainWindow() { return new global::WhisperUI.MainWindow(); }
+        private object Activate_138_YoutubePage() { return new global::WhisperUI.YoutubePage(); }
+        private object Activate_139_BuyProControl() { return new global::WhisperUI.BuyProControl(); }
+        private object Activate_140_CodeEditorControl() { return new global::WhisperUI.CodeEditorControl(); }
+        private object Activate_142_HomePageHeaderImage() { return new global::WhisperUI.HomePageHeaderImage(); }
+        private object Activate_143_TaskbarIcon() { return new global::H.NotifyIcon.TaskbarIcon(); }
+        private object Activate_154_AddWordPage() { return new global::WhisperUI.AddWordPage(); }
+        private object Activate_155_RadioButtons() { return new global::Microsoft.UI.Xaml.Controls.RadioButtons(); }
+        private object Activate_157_AIOCRPage() { return new global::WhisperUI.AIOCRPage(); }
+        private object Activate_158_AIImageQnAPage() { return new global::WhisperUI.AIImageQnAPage(); }
+        private object Activate_159_AIFFmpegPage() { return new global::WhisperUI.AIFFmpegPage(); }
+        private object Activate_161_ViewModelBase() { return new global::dalnefen.Toolkit14.ViewModelBase(); }
+        private object Activate_163_HelloWorldPage() { return new global::WhisperUI.HelloWorldPage(); }
+        private object Activate_164_AIPowerShellPage() { return new global::WhisperUI.AIPowerShellPage(); }
+        private object Activate_165_AIAskTubePage() { return new global::WhisperUI.AIAskTubePage(); }
+        private object Activate_167_AIDOCXQnAPage() { return new global::WhisperUI.AIDOCXQnAPage(); }
+        private object Activate_170_AIXLSXQnAPage() { return new global::WhisperUI.AIXLSXQnAPage(); }
+        private object Activate_173_AIPPTXQnAPage() { return new global::WhisperUI.AIPPTXQnAPage(); }
+        private object Activate_176_AIPDFQnAPage() { return new global::WhisperUI.AIPDFQnAPage(); }
+        private object Activate_179_AITextTranslatorPage() { return new global::WhisperUI.AITextTranslatorPage(); }
+        private object Activate_180_AIPDFGeneratorPage() { return new global::WhisperUI.AIPDFGeneratorPage(); }
+        private object Activate_181_AIDOCXGeneratorPage() { return new global::WhisperUI.AIDOCXGeneratorPage(); }
+        private object Activate_182_AIXLSXGeneratorPage() { return new global::WhisperUI.AIXLSXGeneratorPage(); }
+        private object Activate_183_AIPPTXGeneratorPage() { return new global::WhisperUI.AIPPTXGeneratorPage(); }
+        private object Activate_185_AICurrencyPage() { return new global::WhisperUI.AICurrencyPage(); }
+        private object Activate_186_CurrencySelectionDialog() { return new global::WhisperUI.CurrencySelectionDialog(); }
+        private object Activate_189_AppSelectionPage() { return new global::WhisperUI.AppSelectionPage(); }
+        private object Activate_190_Aria2NgPage() { return new global::WhisperUI.Aria2NgPage(); }
+        private object Activate_191_TimelineBlocksControl() { return new global::WhisperUI.TimelineBlocksControl(); }
+        private object Activate_193_Collection() { return new global::System.Collections.ObjectModel.Collection<global::WhisperUI.TTSMessageBlock>(); }
+        private object Activate_194_TTSMessageBlock() { return new global::WhisperUI.TTSMessageBlock(); }
+        private object Activate_201_ChatTTSPage() { return new global::WhisperUI.ChatTTSPage(); }
+        private object Activate_202_SmallHeaderTile() { return new global::WhisperUI.SmallHeaderTile(); }
+        private object Activate_203_DictationPage() { return new global::WhisperUI.DictationPage(); }
+        private object Activate_204_EditorPage() { return new global::WhisperUI.EditorPage(); }
+        private object Activate_205_FasterSpeakerPage() { return new global::WhisperUI.FasterSpeakerPage(); }
+        private object Activate_206_FasterTTSPage() { return new global::WhisperUI.FasterTTSPage(); }
+        private object Activate_207_HeicConversionPage() { return new global::WhisperUI.HeicConversionPage(); }
+        private object Activate_208_HeicHomePage() { return new global::WhisperUI.HeicHomePage(); }
+        private object Activate_209_HeicShellPage() { return new global::WhisperUI.Toolkit14.HeicShellPage(); }
+        private object Activate_210_MessageBarControl() { return new global::WhisperUI.MessageBarControl(); }
+        private object Activate_211_HTTPPage() { return new global::WhisperUI.HTTPPage(); }
+        private object Activate_212_ImageUpscalerPage() { return new global::WhisperUI.ImageUpscalerPage(); }
+        private object Activate_213_ImagineItPage() { return new global::WhisperUI.ImagineItPage(); }
+        private object Activate_214_AITinyBananaPage() { return new global::WhisperUI.AITinyBananaPage(); }
+        private object Activate_215_AIPhotoOpsPage() { return new global::WhisperUI.AIPhotoOpsPage(); }
+        private object Activate_216_SQLDatabaseExporterPage() { return new global::WhisperUI.SQLDatabaseExporterPage(); }
+        private object Activate_217_EmailExporterPage() { return new global::WhisperUI.EmailExporterPage(); }
+        private object Activate_218_EmailConnectionSettingsDialog() { return new global::WhisperUI.EmailConnectionSettingsDialog(); }
+        private object Activate_219_AISQLQueryBuilderPage() { return new global::WhisperUI.AISQLQueryBuilderPage(); }
+        private object Activate_220_SQLConnectionSettingsDialog() { return new global::WhisperUI.SQLConnectionSettingsDialog(); }
+        private object Activate_221_ImmerseWindow() { return new global::WhisperUI.ImmerseWindow(); }
+        private object Activate_222_BooleanToVisiblityConverter() { return new global::WhisperUI.BooleanToVisiblityConverter(); }
+        private object Activate_223_BoolToBrushIWConverter() { return new global::WhisperUI.BoolToBrushIWConverter(); }
+        private object Activate_224_BoolReverveConverter() { return new global::WhisperUI.BoolReverveConverter(); }
+        private object Activate_225_PositiveConverter() { return new global::WhisperUI.PositiveConverter(); }
+        private object Activate_226_CountListConverter() { return new global::WhisperUI.CountListConverter(); }
+        private object Activate_227_ExampleConverter() { return new global::WhisperUI.ExampleConverter(); }
+        private object Activate_228_ColorConverter() { return new global::WhisperUI.ColorConverter(); }
+        private object Activate_229_NullToVisiblityXConverter() { return new global::WhisperUI.NullToVisiblityXConverter(); }
+        private object Activate_230_OneStringToVisiblityConverter() { return new global::WhisperUI.OneStringToVisiblityConverter(); }
+        private object Activate_231_IWMainPage() { return new global::WhisperUI.IWMainPage(); }
+        private object Activate_234_LearningPage() { return new global::WhisperUI.LearningPage(); }
+        private object Activate_235_ListItemSelectorControl() { return new global::WhisperUI.SelectorControl.ListItemSelectorControl(); }
+        private object Activate_237_LiveDictationPage() { return new global::WhisperUI.LiveDictationPage(); }
+        private object Activate_238_LiveHomePage() { return new global::WhisperUI.LiveHomePage(); }
+        private object Activate_239_MagnetIOPage() { return new global::WhisperUI.MagnetIOPage(); }
+        private object Activate_240_LogoControl() { return new global::WhisperUI.LogoControl(); }
+        private object Activate_241_FuncConverter() { return new global::WhisperUI.FuncConverter(); }
+        private object Activate_242_GenericJSON2Control() { return new global::WhisperUI.GenericJSON2Control(); }
+        private object Activate_247_GenericJSONControl() { return new global::WhisperUI.GenericJSONControl(); }
+        private object Activate_248_MediaSessionControl() { return new global::WhisperUI.MediaSessionControl(); }
+        private object Activate_250_ParallaxGallery() { return new global::WhisperUI.ParallaxGallery(); }
+        private object Activate_253_SampleControl() { return new global::WhisperUI.SampleControl(); }
+        private object Activate_271_SettingsGridViewController() { return new global::GridViewController.SettingsGridViewController(); }
+        private object Activate_278_SettingsViewController() { return new global::WhisperUI.SettingsViewController(); }
+        private object Activate_280_ScaleConverter() { return new global::WhisperUI.ScaleConverter(); }
+        private object Activate_281_SelectedTextColorConverter() { return new global::WhisperUI.SelectedTextColorConverter(); }
+        private object Activate_282_TabViewControl() { return new global::WhisperUI.TabViewControl(); }
+        private object Activate_284_Collection() { return new global::System.Collections.ObjectModel.Collection<global::ParallaxGalleryControl.TabViewItem>(); }
+        private object Activate_285_TabViewItem() { return new global::ParallaxGalleryControl.TabViewItem(); }
+        private object Activate_291_BlankPage() { return new global::WhisperUI.BlankPage(); }
+        private object Activate_292_BlurSheetControl() { return new global::MoviesFinder.BlurSheetControl(); }
+        private object Activate_294_Collection() { return new global::System.Collections.ObjectModel.Collection<global::MoviesFinder.SelectionItem>(); }
+        private object Activate_295_SelectionItem() { return new global::MoviesFinder.SelectionItem(); }
+        private object Activate_297_CastingControl() { return new global::WhisperUI.CastingControl(); }
+        private object Activate_299_ContinueControl() { return new global::WhisperUI.ContinueControl(); }
+        private object Activate_303_TeachingTip() { return new global::Microsoft.UI.Xaml.Controls.TeachingTip(); }
+        private object Activate_313_MovieBasicToRatingsConverter() { return new global::WhisperUI.MovieBasicToRatingsConverter(); }
+        private object Activate_314_CoverControl() { return new global::MoviesFinder.CoverControl(); }
+        private object Activate_317_CoverPicControl() { return new global::WhisperUI.CoverPicControl(); }
+        private object Activate_318_CoverProductionControl() { return new global::WhisperUI.CoverProductionControl(); }
+        private object Activate_320_DialogControl() { return new global::WhisperUI.DialogControl(); }
+        private object Activate_321_DocumentPage() { return new global::WhisperUI.DocumentPage(); }
+        private object Activate_326_DroidRootPage() { return new global::WhisperUI.DroidRootPage(); }
+        private object Activate_327_DropdownControl() { return new global::WhisperUI.DropdownControl(); }
+        private object Activate_328_ProgressRingControl() { return new global::WhisperUI.ProgressRingControl(); }
+        private object Activate_329_EditProfilesPage() { return new global::WhisperUI.EditProfilesPage(); }
+        private object Activate_330_EpisodeControl() { return new global::WhisperUI.EpisodeControl(); }
+        private object Activate_332_ExploreAvatarPage() { return new global::WhisperUI.ExploreAvatarPage(); }
+        private object Activate_333_ExploreByTypeControl() { return new global::WhisperUI.ExploreByTypeControl(); }
+        private object Activate_334_FlipPictureControl() { return new global::WhisperUI.FlipPictureControl(); }
+        private object Activate_335_GenreControl() { return new global::WhisperUI.GenreControl(); }
+        private object Activate_336_IdValue() { return new global::WhisperUI.IdValue(); }
+        private object Activate_340_PlaylistSpotlight() { return new global::WhisperUI.PlaylistSpotlight(); }
+        private object Activate_341_HeaderdHListControl() { return new global::WhisperUI.HeaderdHListControl(); }
+        private object Activate_347_Collection() { return new global::System.Collections.ObjectModel.Collection<global::MoviesFinder.IItem>(); }
+        private object Activate_349_AssistantMaxChatPage() { return new global::WhisperUI.AssistantMaxChatPage(); }
+        private object Activate_350_Llama2ChatPage() { return new global::WhisperUI.Llama2ChatPage(); }
+        private object Activate_351_LoginPage() { return new global::WhisperUI.LoginPage(); }
+        private object Activate_352_LogoToolControl() { return new global::WhisperUI.LogoToolControl(); }
+        private object Activate_353_MediaInfoPagePage() { return new global::WhisperUI.MediaInfoPagePage(); }
+        private object Activate_354_MediaInfoSrtPage() { return new global::WhisperUI.MediaInfoSrtPage(); }
+        private object Activate_355_MediaPlayerFFControl() { return new global::WhisperUI.MediaPlayerFFControl(); }
+        private object Activate_356_MegaZoomPage() { return new global::WhisperUI.MegaZoomPage(); }
+        private object Activate_357_MembershipControl() { return new global::WhisperUI.MembershipControl(); }
+        private object Activate_359_MessageBarPage() { return new global::WhisperUI.MessageBarPage(); }
+        private object Activate_360_ModelsPage() { return new global::WhisperUI.ModelsPage(); }
+        private object Activate_361_NullToVisiblityConverter() { return new global::WhisperUI.NullToVisiblityConverter(); }
+        private object Activate_362_IMDbMetaStringToTextBlockConverter() { return new global::WhisperUI.IMDbMetaStringToTextBlockConverter(); }
+        private object Activate_363_IMDbToRatingsConverter() { return new global::WhisperUI.IMDbToRatingsConverter(); }
+        private object Activate_364_SplitToLinesConverter() { return new global::WhisperUI.SplitToLinesConverter(); }
+        private object Activate_365_BoolToGlyphConverter() { return new global::WhisperUI.BoolToGlyphConverter(); }
+        private object Activate_366_MovieSpecControl() { return new global::WhisperUI.MovieSpecControl(); }
+        private object Activate_368_MovieDetailPage() { return new global::WhisperUI.MovieDetailPage(); }
+        private object Activate_370_Collection() { return new global::System.Collections.ObjectModel.Collection<global::dalnefen.ScorpioPlayer.Core.IMDb.Crew>(); }
+        private object Activate_371_Crew() { return new global::dalnefen.ScorpioPlayer.Core.IMDb.Crew(); }
+        private object Activate_374_MultiplePickerControl() { return new global::WhisperUI.MultiplePickerControl(); }
+        private object Activate_375_NetworkPage() { return new global::WhisperUI.NetworkPage(); }
+        private object Activate_378_NewProjectControl() { return new global::WhisperUI.NewProjectControl(); }
+        private object Activate_379_NoDataControl() { return new global::WhisperUI.NoDataControl(); }
+        private object Activate_380_PathsControl() { return new global::WhisperUI.PathsControl(); }
+        private object Activate_381_PDFConvertDialog() { return new global::WhisperUI.PDFConvertDialog(); }
+        private object Activate_384_PDFHomePage() { return new global::WhisperUI.PDFHomePage(); }
+        private object Activate_385_PersonPage() { return new global::WhisperUI.PersonPage(); }
+        private object Activate_386_PhoneStorageControl() { return new global::WhisperUI.PhoneStorageControl(); }
+        private object Activate_388_PlaylistSwitherControl() { return new global::WhisperUI.PlaylistSwitherControl(); }
+        private object Activate_392_ProfileEditPage() { return new global::WhisperUI.ProfileEditPage(); }
+        private object Activate_393_QuestionsPresetTile() { return new global::WhisperUI.QuestionsPresetTile(); }
+        private object Activate_394_RAGReferencesControl() { return new global::WhisperUI.RAGReferencesControl(); }
+        private object Activate_400_AcrylicBrush() { return new global::Microsoft.UI.Xaml.Media.AcrylicBrush(); }
+        private object Activate_403_RootPage() { return new global::WhisperUI.RootPage(); }
+        private object Activate_404_SettingsPage() { return new global::WhisperUI.SettingsPage(); }
+        private object Activate_405_SettingsSMSPage() { return new global::WhisperUI.SettingsSMSPage(); }
+        private object Activate_406_ShellIWPage() { return new global::WhisperUI.ShellIWPage(); }
+        private object Activate_407_ShellMainPage() { return new global::WhisperUI.ShellMainPage(); }
+        private object Activate_408_ShellPage() { return new global::WhisperUI.ShellPage(); }
+        private object Activate_409_NavigationView() { return new global::Microsoft.UI.Xaml.Controls.NavigationView(); }
+        private object Activate_419_NavigationViewItem() { return new global::Microsoft.UI.Xaml.Controls.NavigationViewItem(); }
+        private object Activate_421_ShellPSPage() { return new global::WhisperUI.ShellPSPage(); }
+        private object Activate_422_SkeletonHomeControl() { return new global::WhisperUI.SkeletonHomeControl(); }
+        private object Activate_423_SoftDeckButtonControl() { return new global::WhisperUI.SoftDeckButtonControl(); }
+        private object Activate_424_SoftDeckIconPickerControl() { return new global::WhisperUI.SoftDeckIconPickerControl(); }
+        private object Activate_425_DropDownButton() { return new global::Microsoft.UI.Xaml.Controls.DropDownButton(); }
+        private object Activate_426_ColorPicker() { return new global::Microsoft.UI.Xaml.Controls.ColorPicker(); }
+        private object Activate_430_SoftDeckPage() { return new global::WhisperUI.SoftDeckPage(); }
+        private object Activate_431_SoftDeckPluginCloseControl() { return new global::WhisperUI.SoftDeckPluginCloseControl(); }
+        private object Activate_432_SoftDeckPluginOpenControl() { return new global::WhisperUI.SoftDeckPluginOpenControl(); }
+        private object Activate_433_SoftDeckPluginPowershellControl() { return new global::WhisperUI.SoftDeckPluginPowershellControl(); }
+        private object Activate_434_SoftDeckPluginWebsiteControl() { return new global::WhisperUI.SoftDeckPluginWebsiteControl(); }
+        private object Activate_435_SpotlightControl() { return new global::WhisperUI.SpotlightControl(); }
+        private object Activate_436_StableDiffusionPage() { return new global::WhisperUI.StableDiffusionPage(); }
+        private object Activate_437_SubhubPage() { return new global::WhisperUI.SubhubPage(); }
+        private object Activate_438_SubscriptionPage() { return new global::WhisperUI.SubscriptionPage(); }
+        private object Activate_439_SubtitleGeneratorPage() { return new global::WhisperUI.SubtitleGeneratorPage(); }
+        private object Activate_440_TCPIPPage() { return new global::WhisperUI.TCPIPPage(); }
+        private object Activate_441_TheContentDialog() { return new global::WhisperUI.TheContentDialog(); }
+        private object Activate_442_TimeSpanDouble() { return new global::WhisperUI.TimeSpanDouble(); }
+        private object Activate_443_TimeSpanTick() { return new global::WhisperUI.TimeSpanTick(); }
+        private object Activate_444_ZStackLayout() { return new global::WhisperUI.ZStackLayout(); }
+        private object Activate_445_NonVirtualizingLayout() { return new global::Microsoft.UI.Xaml.Controls.NonVirtualizingLayout(); }
+        private object Activate_446_TranscribePage() { return new global::WhisperUI.TranscribePage(); }
+        private object Activate_447_TranslateGPTPage() { return new global::WhisperUI.TranslateGPTPage(); }
+        private object Activate_448_TranslatePage() { return new global::WhisperUI.TranslatePage(); }
+        private object Activate_449_UTCNowPage() { return new global::WhisperUI.UTCNowPage(); }
+        private object Activate_450_DownloadStationForSynologyPage() { return new global::WhisperUI.DownloadStationForSynologyPage(); }
+        private object Activate_451_NumberBox() { return new global::Microsoft.UI.Xaml.Controls.NumberBox(); }
+        private object Activate_457_TSQLFormatterPage() { return new global::WhisperUI.TSQLFormatterPage(); }
+        private object Activate_459_TranslateProPage() { return new global::WhisperUI.TranslateProPage(); }
+        private object Activate_460_TTSBlockControl() { return new global::WhisperUI.TTSBlockControl(); }
+        private object Activate_461_TTSCreateVoiceControl() { return new global::WhisperUI.TTSCreateVoiceControl(); }
+        private object Activate_462_TTSHomePage() { return new global::WhisperUI.TTSHomePage(); }
+        private object Activate_463_TTSShellPage() { return new global::WhisperUI.TTSShellPage(); }
+        private object Activate_464_TTSSpeakerPage() { return new global::WhisperUI.TTSSpeakerPage(); }
+        private object Activate_465_TTSVoicePage() { return new global::WhisperUI.TTSVoicePage(); }
+        private object Activate_466_UINavigationPage() { return new global::WhisperUI.UINavigationPage(); }
+        private object Activate_467_UserPage() { return new global::WhisperUI.UserPage(); }
+        private object Activate_469_Collection() { return new global::System.Collections.ObjectModel.Collection<global::WhisperUI.UserPageMenu>(); }
+        private object Activate_470_UserPageMenu() { return new global::WhisperUI.UserPageMenu(); }
+        private object Activate_472_Collection() { return new global::System.Collections.ObjectModel.Collection<global::Microsoft.UI.Xaml.UIElement>(); }
+        private object Activate_473_UserProfilesControl() { return new global::WhisperUI.UserProfilesControl(); }
+        private object Activate_474_VideoUpscalerPage() { return new global::WhisperUI.VideoUpscalerPage(); }
+        private object Activate_475_VoiceClonePage() { return new global::WhisperUI.VoiceClonePage(); }
+        private object Activate_476_VoiceMakerPage() { return new global::WhisperUI.VoiceMakerPage(); }
+        private object Activate_477_WebView2() { return new global::Microsoft.UI.Xaml.Controls.WebView2(); }
+        private object Activate_480_WebViewPage() { return new global::WhisperUI.WebViewPage(); }
+        private object Activate_483_YtDlpPage() { return new global::WhisperUI.YtDlpPage(); }
+        private object Activate_484_TreeViewNode() { return new global::Microsoft.UI.Xaml.Controls.TreeViewNode(); }
+        private void MapAdd_0_XamlControlsResources(object instance, object key, object item) {
+            ((global::System.Collections.Generic.IDictionary<object, object>)instance).Add((object)key, (object)item);
+        }
+        private void VectorAdd_71_ObservableCollection(object instance, object item) {
+            ((global::System.Collections.Generic.ICollection<global::dalnefen.Toolkit14.MenuItem>)instance).Add((global::dalnefen.Toolkit14.MenuItem)item);
+        }
+        private void VectorAdd_72_Collection(object instance, object item) {
+            ((global::System.Collections.Generic.ICollection<global::dalnefen.Toolkit14.MenuItem>)instance).Add((global::dalnefen.Toolkit14.MenuItem)item);
+        }
+        private void VectorAdd_156_IList(object instance, object item) {
+            ((global::System.Collections.Generic.ICollection<object>)instance).Add((object)item);
+        }
+        private void VectorAdd_192_ObservableCollection(object instance, object item) {
+            ((global::System.Collections.Generic.ICollection<global::WhisperUI.TTSMessageBlock>)instance).Add((global::WhisperUI.TTSMessageBlock)item);
+        }
+        private void VectorAdd_193_Collection(object instance, object item) {
+            ((global::System.Collections.Generic.ICollection<global::WhisperUI.TTSMessageBlock>)instance).Add((global::WhisperUI.TTSMessageBlock)item);
+        }
+        private void MapAdd_243_JObject(object instance, object key, object item) {
+            ((global::Newtonsoft.Json.Linq.JObject)instance).Add((string)key, (global::Newtonsoft.Json.Linq.JToken)item);
+        }
+        private void VectorAdd_244_JContainer(object instance, object item) {
+            ((global::Newtonsoft.Json.Linq.JContainer)instance).Add((object)item);
+        }
+        private void VectorAdd_265_List(object instance, object item) {
+            ((global::System.Collections.Generic.ICollection<string>)instance).Add((string)item);
+        }
+        private void MapAdd_270_Dictionary(object instance, object key, object item) {
+            ((global::System.Collections.Generic.Dictionary<string, global::Microsoft.CognitiveServices.Speech.Internal.SpxAudioDataRange>)instance).Add((string)key, (global::Microsoft.CognitiveServices.Speech.Internal.SpxAudioDataRange)item);
+        }
+        private void VectorAdd_283_ObservableCollection(object instance, object item) {
+            ((global::System.Collections.Generic.ICollection<global::ParallaxGalleryControl.TabViewItem>)instance).Add((global::ParallaxGalleryControl.TabViewItem)item);
+        }
+        private void VectorAdd_284_Collection(object instance, object item) {
+            ((global::System.Collections.Generic.ICollection<global::ParallaxGalleryControl.TabViewItem>)instance).Add((global::ParallaxGalleryControl.TabViewItem)item);
+        }
+        private void VectorAdd_293_ObservableCollection(object instance, object item) {
+            ((global::System.Collections.Generic.ICollection<global::MoviesFinder.SelectionItem>)instance).Add((global::MoviesFinder.SelectionItem)item);
+        }
+        private void VectorAdd_294_Collection(object instance, object item) {
+            ((global::System.Collections.Generic.ICollection<global::MoviesFinder.SelectionItem>)instance).Add((global::MoviesFinder.SelectionItem)item);
+        }
+        private void VectorAdd_346_ObservableCollection(object instance, object item) {
+            ((global::System.Collections.Generic.ICollection<global::MoviesFinder.IItem>)instance).Add((global::MoviesFinder.IItem)item);
+        }
+        private void VectorAdd_347_Collection(object instance, object item) {
+            ((global::System.Collections.Generic.ICollection<global::MoviesFinder.IItem>)instance).Add((global::MoviesFinder.IItem)item);
+        }
+        private void VectorAdd_369_ObservableCollection(object instance, object item) {
+            ((global::System.Collections.Generic.ICollection<global::dalnefen.ScorpioPlayer.Core.IMDb.Crew>)instance).Add((global::dalnefen.ScorpioPlayer.Core.IMDb.Crew)item);
+        }
+        private void VectorAdd_370_Collection(object instance, object item) {
+            ((global::System.Collections.Generic.ICollection<global::dalnefen.ScorpioPlayer.Core.IMDb.Crew>)instance).Add((global::dalnefen.ScorpioPlayer.Core.IMDb.Crew)item);
+        }
+        private void VectorAdd_395_List(object instance, object item) {
+            ((global::System.Collections.Generic.ICollection<global::WhisperUI.RAGReference>)instance).Add((global::WhisperUI.RAGReference)item);
+        }
+        private void VectorAdd_468_ObservableCollection(object instance, object item) {
+            ((global::System.Collections.Generic.ICollection<global::WhisperUI.UserPageMenu>)instance).Add((global::WhisperUI.UserPageMenu)item);
+        }
+        private void VectorAdd_469_Collection(object instance, object item) {
+            ((global::System.Collections.Generic.ICollection<global::WhisperUI.UserPageMenu>)instance).Add((global::WhisperUI.UserPageMenu)item);
+        }
+        private void VectorAdd_471_ObservableCollection(object instance, object item) {
+            ((global::System.Collections.Generic.ICollection<global::Microsoft.UI.Xaml.UIElement>)instance).Add((global::Microsoft.UI.Xaml.UIElement)item);
+        }
+        private void VectorAdd_472_Collection(object instance, object item) {
+            ((global::System.Collections.Generic.ICollection<global::Microsoft.UI.Xaml.UIElement>)instance).Add((global::Microsoft.UI.Xaml.UIElement)item);
+        }
+        private void VectorAdd_485_IList(object instance, object item) {
+            ((global::System.Collections.Generic.ICollection<global::Microsoft.UI.Xaml.Controls.TreeViewNode>)instance).Add((global::Microsoft.UI.Xaml.Controls.TreeViewNode)item);
+        }
+
         private Microsoft.UI.Xaml.Markup.IXamlType CreateXamlType(
                     int typeIndex) {
             Microsoft.UI.Xaml.Markup.IXamlType xamlType = null;
@@ -28,7 +1453,7 @@ namespace WhisperUI.Platform_XamlTypeInfo {
                     }
                     break;
                 case 3: {
-                        // System.Object
+                        // Object
                         xamlType = new XamlSystemBaseType(typeName, type);
                     }
                     break;
@@ -434,7 +1859,7 @@ namespace WhisperUI.Platform_XamlTypeInfo {
                     }
                     break;
                 case 56: {
-                        // System.TimeSpan
+                        // Windows.Foundation.IReference`1<System.TimeSpan>
                         XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
                         userType.SetBoxedType(GetXamlTypeByName("TimeSpan"));
                         userType.BoxInstance = userType.BoxType<System.TimeSpan>;
@@ -443,7 +1868,7 @@ namespace WhisperUI.Platform_XamlTypeInfo {
                     }
                     break;
                 case 57: {
-                        // Windows.Foundation.IReference`1<System.TimeSpan>
+                        // TimeSpan
                         XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
                         xamlType = userType;
                     }
@@ -501,7 +1926,7 @@ namespace WhisperUI.Platform_XamlTypeInfo {
                     }
                     break;
                 case 63: {
-                        // Windows.Foundation.IReference`1<Double>
+                        // Double
                         xamlType = new XamlSystemBaseType(typeName, type);
                     }
                     break;
@@ -587,7 +2012,7 @@ namespace WhisperUI.Platform_XamlTypeInfo {
                     }
                     break;
                 case 72: {
-                        // Windows.Foundation.Collections.IObservableVector`1<dalnefen.Toolkit14.MenuItem>
+                        // System.Collections.ObjectModel.Collection`1<dalnefen.Toolkit14.MenuItem>
                         XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                         userType.Activator = Activate_72_Collection;
                         userType.CollectionAdd = VectorAdd_72_Collection;
@@ -1618,7 +3043,7 @@ namespace WhisperUI.Platform_XamlTypeInfo {
                     }
                     break;
                 case 193: {
-                        // Windows.Foundation.Collections.IObservableVector`1<WhisperUI.TTSMessageBlock>
+                        // System.Collections.ObjectModel.Collection`1<WhisperUI.TTSMessageBlock>
                         XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                         userType.Activator = Activate_193_Collection;
                         userType.CollectionAdd = VectorAdd_193_Collection;
@@ -2072,14 +3497,14 @@ namespace WhisperUI.Platform_XamlTypeInfo {
                     }
                     break;
                 case 244: {
-                        // Windows.Foundation.Collections.IObservableVector`1<Newtonsoft.Json.Linq.JToken>
+                        // Newtonsoft.Json.Linq.JContainer
                         XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Newtonsoft.Json.Linq.JToken"));
                         userType.CollectionAdd = VectorAdd_244_JContainer;
                         xamlType = userType;
                     }
                     break;
                 case 245: {
-                        // Newtonsoft.Json.Linq.JContainer
+                        // Newtonsoft.Json.Linq.JToken
                         XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                         userType.AddMemberName("Parent");
                         userType.AddMemberName("Root");
@@ -2145,7 +3570,7 @@ namespace WhisperUI.Platform_XamlTypeInfo {
                     }
                     break;
                 case 250: {
-                        // WhisperUI.ParallaxGalleryControl
+                        // WhisperUI.ParallaxGallery
                         XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.UserControl"));
                         userType.Activator = Activate_250_ParallaxGallery;
                         userType.AddMemberName("SV1");
@@ -2463,7 +3888,7 @@ namespace WhisperUI.Platform_XamlTypeInfo {
                     }
                     break;
                 case 284: {
-                        // Windows.Foundation.Collections.IObservableVector`1<ParallaxGalleryControl.TabViewItem>
+                        // System.Collections.ObjectModel.Collection`1<ParallaxGalleryControl.TabViewItem>
                         XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                         userType.Activator = Activate_284_Collection;
                         userType.CollectionAdd = VectorAdd_284_Collection;
@@ -2494,7 +3919,7 @@ namespace WhisperUI.Platform_XamlTypeInfo {
                     }
                     break;
                 case 287: {
-                        // System.Double
+                        // Windows.Foundation.IReference`1<Double>
                         XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
                         userType.SetBoxedType(GetXamlTypeByName("Double"));
                         userType.BoxInstance = userType.BoxType<double>;
@@ -2557,7 +3982,7 @@ namespace WhisperUI.Platform_XamlTypeInfo {
                     }
                     break;
                 case 294: {
-                        // Windows.Foundation.Collections.IObservableVector`1<MoviesFinder.SelectionItem>
+                        // System.Collections.ObjectModel.Collection`1<MoviesFinder.SelectionItem>
                         XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                         userType.Activator = Activate_294_Collection;
                         userType.CollectionAdd = VectorAdd_294_Collection;
@@ -2638,7 +4063,7 @@ namespace WhisperUI.Platform_XamlTypeInfo {
                     }
                     break;
                 case 303: {
-                        // WhisperUI.TeachingTip2
+                        // Microsoft.UI.Xaml.Controls.TeachingTip
                         XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ContentControl"));
                         userType.Activator = Activate_303_TeachingTip;
                         userType.AddMemberName("Title");
@@ -3068,7 +4493,7 @@ namespace WhisperUI.Platform_XamlTypeInfo {
                     }
                     break;
                 case 342: {
-                        // Windows.Foundation.Size
+                        // Windows.Foundation.IReference`1<Windows.Foundation.Size>
                         XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
                         userType.SetBoxedType(GetXamlTypeByName("Windows.Foundation.Size"));
                         userType.BoxInstance = userType.BoxType<Windows.Foundation.Size>;
@@ -3082,7 +4507,7 @@ namespace WhisperUI.Platform_XamlTypeInfo {
                     }
                     break;
                 case 344: {
-                        // Int32
+                        // Windows.Foundation.IReference`1<Int32>
                         XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
                         userType.SetBoxedType(GetXamlTypeByName("Int32"));
                         userType.BoxInstance = userType.BoxType<int>;
@@ -3106,7 +4531,7 @@ namespace WhisperUI.Platform_XamlTypeInfo {
                     }
                     break;
                 case 347: {
-                        // Windows.Foundation.Collections.IObservableVector`1<MoviesFinder.IItem>
+                        // System.Collections.ObjectModel.Collection`1<MoviesFinder.IItem>
                         XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                         userType.Activator = Activate_347_Collection;
                         userType.CollectionAdd = VectorAdd_347_Collection;
@@ -3308,7 +4733,7 @@ namespace WhisperUI.Platform_XamlTypeInfo {
                     }
                     break;
                 case 370: {
-                        // Windows.Foundation.Collections.IObservableVector`1<dalnefen.ScorpioPlayer.Core.IMDb.Crew>
+                        // System.Collections.ObjectModel.Collection`1<dalnefen.ScorpioPlayer.Core.IMDb.Crew>
                         XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                         userType.Activator = Activate_370_Collection;
                         userType.CollectionAdd = VectorAdd_370_Collection;
@@ -3904,7 +5329,7 @@ namespace WhisperUI.Platform_XamlTypeInfo {
                     }
                     break;
                 case 429: {
-                        // Windows.UI.Color
+                        // Windows.Foundation.IReference`1<Windows.UI.Color>
                         XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
                         userType.SetBoxedType(GetXamlTypeByName("Windows.UI.Color"));
                         userType.BoxInstance = userType.BoxType<Windows.UI.Color>;
@@ -4272,7 +5697,7 @@ namespace WhisperUI.Platform_XamlTypeInfo {
                     }
                     break;
                 case 469: {
-                        // Windows.Foundation.Collections.IObservableVector`1<WhisperUI.UserPageMenu>
+                        // System.Collections.ObjectModel.Collection`1<WhisperUI.UserPageMenu>
                         XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                         userType.Activator = Activate_469_Collection;
                         userType.CollectionAdd = VectorAdd_469_Collection;
@@ -4298,7 +5723,7 @@ namespace WhisperUI.Platform_XamlTypeInfo {
                     }
                     break;
                 case 472: {
-                        // Windows.Foundation.Collections.IObservableVector`1<Microsoft.UI.Xaml.UIElement>
+                        // System.Collections.ObjectModel.Collection`1<Microsoft.UI.Xaml.UIElement>
                         XamlUserType userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                         userType.Activator = Activate_472_Collection;
                         userType.CollectionAdd = VectorAdd_472_Collection;
@@ -4429,6 +5854,315 @@ namespace WhisperUI.Platform_XamlTypeInfo {
                     break;
             }
             return xamlType;
+        }
+
+        private Microsoft.UI.Xaml.Markup.IXamlMember CreateXamlMember(string longMemberName) {
+            int dot = longMemberName.LastIndexOf('.');
+            if (dot < 1) {
+                return null;
+            }
+            Microsoft.UI.Xaml.Markup.IXamlType targetType = GetXamlTypeByName(longMemberName.Substring(0, dot));
+            if (targetType == null) {
+                return null;
+            }
+            string memberName = longMemberName.Substring(dot + 1);
+            System.Type type = targetType.UnderlyingType;
+            System.Reflection.PropertyInfo property = type.GetProperty(memberName,
+                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static);
+            if (property == null) {
+                return null;
+            }
+            XamlMember xamlMember = new XamlMember(this, memberName, property.PropertyType);
+            xamlMember.Getter = instance => property.GetValue(instance);
+            if (property.GetSetMethod() == null) {
+                xamlMember.SetIsReadOnly();
+            } else {
+                xamlMember.Setter = (instance, value) => property.SetValue(instance, value);
+            }
+            if (IsDependencyPropertyOf(type, memberName + "Property")) {
+                xamlMember.SetIsDependencyProperty();
+            }
+            xamlMember.SetTargetType(targetType);
+            return xamlMember;
+        }
+
+        private static bool IsDependencyPropertyOf(System.Type type, string name) {
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.FlattenHierarchy;
+            System.Reflection.PropertyInfo property = type.GetProperty(name, flags);
+            System.Reflection.FieldInfo field = type.GetField(name, flags);
+            System.Type dependencyPropertyType = typeof(Microsoft.UI.Xaml.DependencyProperty);
+            return (property != null && property.PropertyType == dependencyPropertyType)
+                || (field != null && field.FieldType == dependencyPropertyType);
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2310")]
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    internal class XamlSystemBaseType : Microsoft.UI.Xaml.Markup.IXamlType {
+        string _fullName;
+        System.Type _underlyingType;
+
+        public XamlSystemBaseType(string fullName, System.Type underlyingType) {
+            _fullName = fullName;
+            _underlyingType = underlyingType;
+        }
+
+        public string FullName { get { return _fullName; } }
+
+        public System.Type UnderlyingType { get { return _underlyingType; } }
+
+        virtual public Microsoft.UI.Xaml.Markup.IXamlType BaseType { get { throw new System.NotImplementedException(); } }
+        virtual public Microsoft.UI.Xaml.Markup.IXamlMember ContentProperty { get { throw new System.NotImplementedException(); } }
+        virtual public Microsoft.UI.Xaml.Markup.IXamlMember GetMember(string name) { throw new System.NotImplementedException(); }
+        virtual public bool IsArray { get { throw new System.NotImplementedException(); } }
+        virtual public bool IsCollection { get { throw new System.NotImplementedException(); } }
+        virtual public bool IsConstructible { get { throw new System.NotImplementedException(); } }
+        virtual public bool IsDictionary { get { throw new System.NotImplementedException(); } }
+        virtual public bool IsMarkupExtension { get { throw new System.NotImplementedException(); } }
+        virtual public bool IsBindable { get { throw new System.NotImplementedException(); } }
+        virtual public bool IsReturnTypeStub { get { throw new System.NotImplementedException(); } }
+        virtual public bool IsLocalType { get { throw new System.NotImplementedException(); } }
+        virtual public Microsoft.UI.Xaml.Markup.IXamlType ItemType { get { throw new System.NotImplementedException(); } }
+        virtual public Microsoft.UI.Xaml.Markup.IXamlType KeyType { get { throw new System.NotImplementedException(); } }
+        virtual public Microsoft.UI.Xaml.Markup.IXamlType BoxedType { get { throw new System.NotImplementedException(); } }
+        virtual public object ActivateInstance() { throw new System.NotImplementedException(); }
+        virtual public void AddToMap(object instance, object key, object item) { throw new System.NotImplementedException(); }
+        virtual public void AddToVector(object instance, object item) { throw new System.NotImplementedException(); }
+        virtual public void RunInitializer() { throw new System.NotImplementedException(); }
+        virtual public object CreateFromString(string input) { throw new System.NotImplementedException(); }
+    }
+
+    internal delegate object Activator();
+    internal delegate void AddToCollection(object instance, object item);
+    internal delegate void AddToDictionary(object instance, object key, object item);
+    internal delegate object CreateFromStringMethod(string args);
+    internal delegate object BoxInstanceMethod(object instance);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2310")]
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    internal class XamlUserType : XamlSystemBaseType {
+        XamlTypeInfoProvider _provider;
+        Microsoft.UI.Xaml.Markup.IXamlType _baseType;
+        Microsoft.UI.Xaml.Markup.IXamlType _boxedType;
+        bool _isMarkupExtension;
+        bool _isBindable;
+        bool _isReturnTypeStub;
+        bool _isLocalType;
+        string _contentPropertyName;
+        System.Collections.Generic.Dictionary<string, string> _memberNames;
+        System.Collections.Generic.Dictionary<string, object> _enumValues;
+
+        public XamlUserType(XamlTypeInfoProvider provider, string fullName, System.Type fullType, Microsoft.UI.Xaml.Markup.IXamlType baseType)
+            : base(fullName, fullType) {
+            _provider = provider;
+            _baseType = baseType;
+        }
+
+        override public Microsoft.UI.Xaml.Markup.IXamlType BaseType { get { return _baseType; } }
+        override public bool IsArray { get { return UnderlyingType.IsArray; } }
+        override public bool IsCollection { get { return CollectionAdd != null; } }
+        override public bool IsConstructible { get { return Activator != null; } }
+        override public bool IsDictionary { get { return DictionaryAdd != null; } }
+        override public bool IsMarkupExtension { get { return _isMarkupExtension; } }
+        override public bool IsBindable { get { return _isBindable; } }
+        override public bool IsReturnTypeStub { get { return _isReturnTypeStub; } }
+        override public bool IsLocalType { get { return _isLocalType; } }
+        override public Microsoft.UI.Xaml.Markup.IXamlType BoxedType { get { return _boxedType; } }
+        override public Microsoft.UI.Xaml.Markup.IXamlType ItemType { get { return null; } }
+        override public Microsoft.UI.Xaml.Markup.IXamlType KeyType { get { return null; } }
+
+        override public Microsoft.UI.Xaml.Markup.IXamlMember ContentProperty {
+            get { return _provider.GetMemberByLongName(_contentPropertyName); }
+        }
+
+        override public Microsoft.UI.Xaml.Markup.IXamlMember GetMember(string name) {
+            string longName;
+            if (_memberNames == null || !_memberNames.TryGetValue(name, out longName)) {
+                return null;
+            }
+            return _provider.GetMemberByLongName(longName);
+        }
+
+        override public object ActivateInstance() {
+            return Activator();
+        }
+
+        override public void AddToMap(object instance, object key, object item) {
+            DictionaryAdd(instance, key, item);
+        }
+
+        override public void AddToVector(object instance, object item) {
+            CollectionAdd(instance, item);
+        }
+
+        override public void RunInitializer() {
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(UnderlyingType.TypeHandle);
+        }
+
+        override public object CreateFromString(string input) {
+            if (BoxedType != null) {
+                return BoxInstance(BoxedType.CreateFromString(input));
+            }
+            if (CreateFromStringMethod != null) {
+                return CreateFromStringMethod(input);
+            }
+            if (_enumValues == null) {
+                throw new System.ArgumentException(input, FullName);
+            }
+            long value = 0;
+            foreach (string valuePart in input.Split(',')) {
+                value |= ParseEnumValue(valuePart.Trim(), input);
+            }
+            return System.Enum.ToObject(UnderlyingType, value);
+        }
+
+        private long ParseEnumValue(string valuePart, string input) {
+            object partValue;
+            if (_enumValues.TryGetValue(valuePart, out partValue)) {
+                return System.Convert.ToInt64(partValue);
+            }
+            long number;
+            if (long.TryParse(valuePart, out number)) {
+                return number;
+            }
+            foreach (System.Collections.Generic.KeyValuePair<string, object> enumValue in _enumValues) {
+                if (string.Compare(valuePart, enumValue.Key, System.StringComparison.OrdinalIgnoreCase) == 0) {
+                    return System.Convert.ToInt64(enumValue.Value);
+                }
+            }
+            throw new System.ArgumentException(input, FullName);
+        }
+
+        public Activator Activator { get; set; }
+        public AddToCollection CollectionAdd { get; set; }
+        public AddToDictionary DictionaryAdd { get; set; }
+        public CreateFromStringMethod CreateFromStringMethod { get; set; }
+        public BoxInstanceMethod BoxInstance { get; set; }
+
+        public void SetContentPropertyName(string contentPropertyName) {
+            _contentPropertyName = contentPropertyName;
+        }
+
+        public void SetIsMarkupExtension() {
+            _isMarkupExtension = true;
+        }
+
+        public void SetIsBindable() {
+            _isBindable = true;
+        }
+
+        public void SetIsReturnTypeStub() {
+            _isReturnTypeStub = true;
+        }
+
+        public void SetIsLocalType() {
+            _isLocalType = true;
+        }
+
+        public void SetBoxedType(Microsoft.UI.Xaml.Markup.IXamlType boxedType) {
+            _boxedType = boxedType;
+        }
+
+        public object BoxType<T>(object instance) where T : struct {
+            T unwrapped = (T)instance;
+            return new System.Nullable<T>(unwrapped);
+        }
+
+        public void AddMemberName(string shortName) {
+            if (_memberNames == null) {
+                _memberNames = new System.Collections.Generic.Dictionary<string, string>();
+            }
+            _memberNames.Add(shortName, FullName + "." + shortName);
+        }
+
+        public void AddEnumValue(string name, object value) {
+            if (_enumValues == null) {
+                _enumValues = new System.Collections.Generic.Dictionary<string, object>();
+            }
+            _enumValues.Add(name, value);
+        }
+    }
+
+    internal delegate object Getter(object instance);
+    internal delegate void Setter(object instance, object value);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2310")]
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    internal class XamlMember : Microsoft.UI.Xaml.Markup.IXamlMember {
+        XamlTypeInfoProvider _provider;
+        string _name;
+        System.Type _type;
+        Microsoft.UI.Xaml.Markup.IXamlType _targetType;
+        bool _isDependencyProperty;
+        bool _isReadOnly;
+
+        public XamlMember(XamlTypeInfoProvider provider, string name, System.Type type) {
+            _provider = provider;
+            _name = name;
+            _type = type;
+        }
+
+        public string Name { get { return _name; } }
+
+        public Microsoft.UI.Xaml.Markup.IXamlType Type {
+            get { return _provider.GetXamlTypeByType(_type); }
+        }
+
+        public void SetTargetType(Microsoft.UI.Xaml.Markup.IXamlType targetType) {
+            _targetType = targetType;
+        }
+
+        public Microsoft.UI.Xaml.Markup.IXamlType TargetType { get { return _targetType; } }
+
+        public bool IsAttachable { get { return false; } }
+
+        public void SetIsDependencyProperty() {
+            _isDependencyProperty = true;
+        }
+
+        public bool IsDependencyProperty { get { return _isDependencyProperty; } }
+
+        public void SetIsReadOnly() {
+            _isReadOnly = true;
+        }
+
+        public bool IsReadOnly { get { return _isReadOnly; } }
+
+        public Getter Getter { get; set; }
+
+        public object GetValue(object instance) {
+            if (Getter != null) {
+                return Getter(instance);
+            }
+            throw new System.InvalidOperationException("GetValue");
+        }
+
+        public Setter Setter { get; set; }
+
+        public void SetValue(object instance, object value) {
+            if (Setter != null) {
+                Setter(instance, value);
+            } else {
+                throw new System.InvalidOperationException("SetValue");
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2310")]
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class XamlMetaDataProvider : Microsoft.UI.Xaml.Markup.IXamlMetadataProvider {
+        private XamlTypeInfoProvider _provider = new XamlTypeInfoProvider();
+
+        public Microsoft.UI.Xaml.Markup.IXamlType GetXamlType(System.Type type) {
+            return _provider.GetXamlTypeByType(type);
+        }
+
+        public Microsoft.UI.Xaml.Markup.IXamlType GetXamlType(string fullName) {
+            return _provider.GetXamlTypeByName(fullName);
+        }
+
+        public Microsoft.UI.Xaml.Markup.XmlnsDefinition[] GetXmlnsDefinitions() {
+            return new Microsoft.UI.Xaml.Markup.XmlnsDefinition[0];
         }
     }
 }

@@ -1,0 +1,4 @@
+namespace dalnefen.ScorpioPlayer.Core.Settings {
+    public class Item { }
+    public class Animation { }
+}
