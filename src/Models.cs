@@ -4,15 +4,87 @@ namespace WhisperUI {
     public class DocumentQnAViewModelBase { }
 
     public class TTSMessageBlock : dalnefen.Toolkit14.ViewModelBase {
-        public double ArrangePosition { get; set; }
-        public double TranslateX { get; set; }
-        public System.TimeSpan StartTime { get; set; }
-        public System.TimeSpan Duration { get; set; }
-        public System.TimeSpan TranformedStartTime { get; set; }
-        public string Message { get; set; }
-        public string ActiveFileName { get; set; }
-        public bool Selected { get; set; }
-        public object RequestGenerateAsync { get; set; }
+        private double _arrangePosition;
+        private double _translateX;
+        private System.TimeSpan _startTime;
+        private System.TimeSpan _duration;
+        private System.TimeSpan _tranformedStartTime;
+        private string _message;
+        private string _activeFileName;
+        private bool _selected;
+        private object _requestGenerateAsync;
+
+        public double ArrangePosition {
+            get { return _arrangePosition; }
+            set {
+                _arrangePosition = value;
+                RaisePropertyChanged();
+            }
+        }
+
+        public double TranslateX {
+            get { return _translateX; }
+            set {
+                _translateX = value;
+                RaisePropertyChanged();
+            }
+        }
+
+        public System.TimeSpan StartTime {
+            get { return _startTime; }
+            set {
+                _startTime = value;
+                RaisePropertyChanged();
+            }
+        }
+
+        public System.TimeSpan Duration {
+            get { return _duration; }
+            set {
+                _duration = value;
+                RaisePropertyChanged();
+            }
+        }
+
+        public System.TimeSpan TranformedStartTime {
+            get { return _tranformedStartTime; }
+            set {
+                _tranformedStartTime = value;
+                RaisePropertyChanged();
+            }
+        }
+
+        public string Message {
+            get { return _message; }
+            set {
+                _message = value;
+                RaisePropertyChanged();
+            }
+        }
+
+        public string ActiveFileName {
+            get { return _activeFileName; }
+            set {
+                _activeFileName = value;
+                RaisePropertyChanged();
+            }
+        }
+
+        public bool Selected {
+            get { return _selected; }
+            set {
+                _selected = value;
+                RaisePropertyChanged();
+            }
+        }
+
+        public object RequestGenerateAsync {
+            get { return _requestGenerateAsync; }
+            set {
+                _requestGenerateAsync = value;
+                RaisePropertyChanged();
+            }
+        }
     }
 
     public class CellItem {

@@ -37,7 +37,17 @@ namespace WhisperUI {
 
     public class PassMainPage : Microsoft.UI.Xaml.Controls.Page {
         public enum DeviceFamily { Unknow, Xbox, Desktop, Mobile }
-        public DeviceFamily CurrentDeviceFamily { get; set; }
+
+        public static DeviceFamily CurrentDeviceFamily {
+            get {
+                switch (Windows.System.Profile.AnalyticsInfo.VersionInfo.DeviceFamily) {
+                    case "Windows.Desktop": return DeviceFamily.Desktop;
+                    case "Windows.Xbox": return DeviceFamily.Xbox;
+                    case "Windows.Mobile": return DeviceFamily.Mobile;
+                    default: return DeviceFamily.Unknow;
+                }
+            }
+        }
     }
 
     public class PinPage : Microsoft.UI.Xaml.Controls.Page { }

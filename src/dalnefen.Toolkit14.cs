@@ -13,9 +13,54 @@ namespace dalnefen.Toolkit14 {
         public bool Selected { get; set; }
     }
 
-    public class ViewModelBase {
-        public bool UseLocalDispather { get; set; }
-        public System.Collections.Generic.List<string> UseGlobalDispatherPropertyNames { get; set; }
-        public bool IsBusy { get; set; }
+    public class ViewModelBase : System.ComponentModel.INotifyPropertyChanged {
+        private bool _useLocalDispather;
+        private System.Collections.Generic.List<string> _useGlobalDispatherPropertyNames;
+        private bool _isBusy;
+        private Microsoft.UI.Dispatching.DispatcherQueue _dispatcherQueue;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        public bool UseLocalDispather {
+            get { return _useLocalDispather; }
+            set {
+                _useLocalDispather = value;
+                if (value) {
+                    _dispatcherQueue = Microsoft.UI.Dispatching.DispatcherQueue.GetForCurrentThread();
+                }
+            }
+        }
+
+        public System.Collections.Generic.List<string> UseGlobalDispatherPropertyNames {
+            get { return _useGlobalDispatherPropertyNames; }
+            set {
+                _useGlobalDispatherPropertyNames = value;
+                if (value != null) {
+                    _dispatcherQueue = Microsoft.UI.Dispatching.DispatcherQueue.GetForCurrentThread();
+                }
+            }
+        }
+
+        public bool IsBusy {
+            get { return _isBusy; }
+            set {
+                _isBusy = value;
+                RaisePropertyChanged();
+            }
+        }
+
+        protected void RaisePropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null) {
+            System.ComponentModel.PropertyChangedEventHandler handler = PropertyChanged;
+            if (handler == null) {
+                return;
+            }
+            var args = new System.ComponentModel.PropertyChangedEventArgs(propertyName);
+            bool dispatched = UseLocalDispather || (_useGlobalDispatherPropertyNames != null && _useGlobalDispatherPropertyNames.Contains(propertyName));
+            if (dispatched && _dispatcherQueue != null) {
+                _dispatcherQueue.TryEnqueue(() => handler(this, args));
+            } else {
+                handler(this, args);
+            }
+        }
     }
 }
