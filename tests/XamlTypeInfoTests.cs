@@ -60,6 +60,28 @@ namespace WhisperUI.Tests {
         }
 
         [Fact]
+        public void NamesSharingATypeKeepTheFirstEntryByType() {
+            IXamlType typeName = _provider.GetXamlType(typeof(Type));
+            IXamlType systemType = _provider.GetXamlType("System.Type");
+            Assert.Equal("Microsoft.UI.Xaml.Interop.TypeName", typeName.FullName);
+            Assert.Equal("System.Type", systemType.FullName);
+            Assert.Same(typeName, _provider.GetXamlType(typeof(Type)));
+            Assert.Same(_provider.GetXamlType("WhisperUI.RowTemplate"), _provider.GetXamlType(typeof(RowTemplate)));
+        }
+
+        [Fact]
+        public void MembersReportReadOnlyDependencyAndContentProperties() {
+            IXamlMember hasValues = _provider.GetXamlType(typeof(Newtonsoft.Json.Linq.JToken)).GetMember("HasValues");
+            Assert.True(hasValues.IsReadOnly);
+            Assert.Equal(true, hasValues.GetValue(new Newtonsoft.Json.Linq.JArray(1)));
+            Assert.Throws<InvalidOperationException>(() => hasValues.SetValue(new Newtonsoft.Json.Linq.JArray(), false));
+            IXamlType expander = _provider.GetXamlType("Microsoft.UI.Xaml.Controls.Expander");
+            Assert.True(expander.GetMember("IsExpanded").IsDependencyProperty);
+            Assert.False(_provider.GetXamlType(typeof(dalnefen.Toolkit14.MenuItem)).GetMember("Title").IsDependencyProperty);
+            Assert.Equal("Items", _provider.GetXamlType("Microsoft.UI.Xaml.Controls.RadioButtons").ContentProperty.Name);
+        }
+
+        [Fact]
         public void ParsesEnumText() {
             IXamlType expandDirection = _provider.GetXamlType("Microsoft.UI.Xaml.Controls.ExpandDirection");
             var up = Microsoft.UI.Xaml.Controls.ExpandDirection.Up;
