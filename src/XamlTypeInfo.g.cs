@@ -5,16 +5,8 @@ namespace WhisperUI.Platform_XamlTypeInfo {
         public Microsoft.UI.Xaml.Markup.IXamlType GetXamlTypeByType(System.Type type) {
             Microsoft.UI.Xaml.Markup.IXamlType xamlType;
             lock (_xamlTypeCacheByType) {
-                if (_xamlTypeCacheByType.TryGetValue(type, out xamlType)) {
-                    return xamlType;
-                }
-                int typeIndex = LookupTypeIndexByType(type);
-                if (typeIndex != -1) {
-                    xamlType = CreateXamlType(typeIndex);
-                }
-                if (xamlType != null) {
-                    _xamlTypeCacheByName.TryAdd(xamlType.FullName, xamlType);
-                    _xamlTypeCacheByType.TryAdd(xamlType.UnderlyingType, xamlType);
+                if (!_xamlTypeCacheByType.TryGetValue(type, out xamlType)) {
+                    xamlType = CreateAndCacheXamlType(LookupTypeIndexByType(type));
                 }
             }
             return xamlType;
@@ -26,15 +18,21 @@ namespace WhisperUI.Platform_XamlTypeInfo {
             }
             Microsoft.UI.Xaml.Markup.IXamlType xamlType;
             lock (_xamlTypeCacheByType) {
-                if (_xamlTypeCacheByName.TryGetValue(typeName, out xamlType)) {
-                    return xamlType;
+                if (!_xamlTypeCacheByName.TryGetValue(typeName, out xamlType)) {
+                    xamlType = CreateAndCacheXamlType(LookupTypeIndexByName(typeName));
                 }
-                int typeIndex = LookupTypeIndexByName(typeName);
-                if (typeIndex != -1) {
-                    xamlType = CreateXamlType(typeIndex);
-                }
-                if (xamlType != null) {
-                    _xamlTypeCacheByName.TryAdd(xamlType.FullName, xamlType);
+            }
+            return xamlType;
+        }
+
+        private Microsoft.UI.Xaml.Markup.IXamlType CreateAndCacheXamlType(int typeIndex) {
+            if (typeIndex == -1) {
+                return null;
+            }
+            Microsoft.UI.Xaml.Markup.IXamlType xamlType = CreateXamlType(typeIndex);
+            if (xamlType != null) {
+                _xamlTypeCacheByName.TryAdd(xamlType.FullName, xamlType);
+                if (LookupTypeIndexByType(xamlType.UnderlyingType) == typeIndex) {
                     _xamlTypeCacheByType.TryAdd(xamlType.UnderlyingType, xamlType);
                 }
             }

@@ -61,8 +61,8 @@ namespace WhisperUI.Tests {
 
         [Fact]
         public void NamesSharingATypeKeepTheFirstEntryByType() {
-            IXamlType typeName = _provider.GetXamlType(typeof(Type));
             IXamlType systemType = _provider.GetXamlType("System.Type");
+            IXamlType typeName = _provider.GetXamlType(typeof(Type));
             Assert.Equal("Microsoft.UI.Xaml.Interop.TypeName", typeName.FullName);
             Assert.Equal("System.Type", systemType.FullName);
             Assert.Same(typeName, _provider.GetXamlType(typeof(Type)));
