@@ -1353,7 +1353,7 @@ namespace WhisperUI.Platform_XamlTypeInfo {
         private object Activate_483_YtDlpPage() { return new global::WhisperUI.YtDlpPage(); }
         private object Activate_484_TreeViewNode() { return new global::Microsoft.UI.Xaml.Controls.TreeViewNode(); }
         private void MapAdd_0_XamlControlsResources(object instance, object key, object item) {
-            ((global::System.Collections.Generic.IDictionary<object, object>)instance).Add((object)key, (object)item);
+            ((global::System.Collections.Generic.IDictionary<object, object>)instance).Add(key, item);
         }
         private void VectorAdd_71_ObservableCollection(object instance, object item) {
             ((global::System.Collections.Generic.ICollection<global::dalnefen.Toolkit14.MenuItem>)instance).Add((global::dalnefen.Toolkit14.MenuItem)item);
