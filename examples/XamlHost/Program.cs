@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Globalization;
 using System.Text.RegularExpressions;
 using Microsoft.UI.Xaml.Data;
@@ -26,7 +27,7 @@ namespace XamlHost {
             int equals = request.IndexOf('=');
             if (converter.Success) {
                 string[] values = converter.Groups[2].Value.Split(',', 2);
-                var instance = (IValueConverter)Find(converter.Groups[1].Value).ActivateInstance();
+                var instance = (IValueConverter)Activate(Find(converter.Groups[1].Value));
                 object result = instance.Convert(Parse(values[0]), typeof(object), values.Length > 1 ? Parse(values[1]) : null, "en-US");
                 Console.WriteLine($"{request} -> {Show(result)}");
             } else if (equals < 0) {
@@ -51,6 +52,13 @@ namespace XamlHost {
             return xamlType;
         }
 
+        private static object Activate(IXamlType xamlType) {
+            if (!xamlType.IsConstructible) {
+                throw new InvalidOperationException(xamlType.FullName + " is not constructible");
+            }
+            return xamlType.ActivateInstance();
+        }
+
         private static void Describe(IXamlType xamlType) {
             Console.WriteLine(xamlType.FullName);
             Console.WriteLine($"  underlying type: {xamlType.UnderlyingType}");
@@ -67,13 +75,13 @@ namespace XamlHost {
             if (member == null) {
                 throw new ArgumentException("unknown member " + longName);
             }
-            object instance = xamlType.ActivateInstance();
+            object instance = Activate(xamlType);
             IXamlType memberType = member.Type;
-            if (memberType != null && (memberType.UnderlyingType.IsEnum || memberType.BoxedType != null)) {
+            if (memberType != null && memberType.UnderlyingType.IsEnum) {
                 member.SetValue(instance, memberType.CreateFromString(text));
             } else {
                 Type propertyType = instance.GetType().GetProperty(member.Name).PropertyType;
-                member.SetValue(instance, Convert.ChangeType(text, Nullable.GetUnderlyingType(propertyType) ?? propertyType, CultureInfo.InvariantCulture));
+                member.SetValue(instance, TypeDescriptor.GetConverter(propertyType).ConvertFromInvariantString(text));
             }
             Console.WriteLine($"{longName} = {Show(member.GetValue(instance))}");
         }
