@@ -68,7 +68,7 @@ namespace WhisperUI.Platform_XamlTypeInfo {
         string[] _typeNameTable = null;
         System.Type[] _typeTable = null;
 
-        private unsafe void InitTypeTables() {
+        private void InitTypeTables() {
             _typeNameTable = new string[] {
                 "Microsoft.UI.Xaml.Controls.XamlControlsResources",
                 "Microsoft.UI.Xaml.ResourceDictionary",
@@ -558,492 +558,492 @@ namespace WhisperUI.Platform_XamlTypeInfo {
                 "Windows.Foundation.Collections.IVector`1<Microsoft.UI.Xaml.Controls.TreeViewNode>"
             };
             _typeTable = new System.Type[] {
-                typeof(global::Microsoft.UI.Xaml.Controls.XamlControlsResources),
-                typeof(global::Microsoft.UI.Xaml.ResourceDictionary),
-                typeof(global::Microsoft.UI.Xaml.DependencyObject),
+                typeof(Microsoft.UI.Xaml.Controls.XamlControlsResources),
+                typeof(Microsoft.UI.Xaml.ResourceDictionary),
+                typeof(Microsoft.UI.Xaml.DependencyObject),
                 typeof(object),
-                typeof(global::WhisperUI.FuncConverter),
-                typeof(global::Microsoft.UI.Xaml.Data.IValueConverter),
-                typeof(global::Microsoft.UI.Xaml.Controls.AnimatedIcon),
-                typeof(global::Microsoft.UI.Xaml.Controls.IconElement),
-                typeof(global::Microsoft.UI.Xaml.UIElement),
-                typeof(global::Microsoft.Graphics.Canvas.CanvasDevice),
-                typeof(global::Microsoft.UI.Xaml.UIElement),
-                typeof(global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl),
-                typeof(global::Microsoft.UI.Xaml.Controls.ProgressBar),
-                typeof(global::Microsoft.UI.Xaml.Controls.Primitives.RangeBase),
-                typeof(global::System.Type),
-                typeof(global::Microsoft.UI.Xaml.Controls.SplitButton),
-                typeof(global::Microsoft.UI.Xaml.Controls.ContentControl),
-                typeof(global::Windows.UI.Color),
-                typeof(global::Microsoft.UI.Xaml.Markup.MarkupExtension),
-                typeof(global::WhisperUI.TranslateExtension),
-                typeof(global::Microsoft.UI.Xaml.Controls.Page),
-                typeof(global::WhisperUI.AppMakerPage),
-                typeof(global::Microsoft.UI.Xaml.Data.IValueConverter),
-                typeof(global::Microsoft.UI.Xaml.Data.IValueConverter),
-                typeof(global::WhisperUI.BoolToBrushConverter),
-                typeof(global::Microsoft.UI.Xaml.Media.Brush),
-                typeof(global::WhisperUI.NPStatusBarControl),
-                typeof(global::WhisperUI.Base64DecodeEncodePage),
-                typeof(global::WhisperUI.AsyncTextBlockControl),
-                typeof(global::Microsoft.UI.Xaml.Controls.ItemsRepeater),
-                typeof(global::Microsoft.UI.Xaml.FrameworkElement),
-                typeof(global::Microsoft.UI.Xaml.Controls.Layout),
-                typeof(global::Microsoft.UI.Xaml.Controls.Layout),
-                typeof(global::Microsoft.UI.Xaml.Media.ImageSource),
-                typeof(global::Microsoft.UI.Xaml.DependencyProperty),
-                typeof(global::Microsoft.UI.Xaml.Controls.StackLayout),
-                typeof(global::Microsoft.UI.Xaml.Controls.VirtualizingLayout),
-                typeof(global::Microsoft.UI.Xaml.Controls.Layout),
-                typeof(global::Microsoft.UI.Xaml.Controls.IndexBasedLayoutOrientation),
-                typeof(global::System.Collections.Specialized.NotifyCollectionChangedAction),
-                typeof(global::Microsoft.UI.Xaml.Interop.TypeKind),
-                typeof(global::WhisperUI.ChatImageBubble2Control),
-                typeof(global::WhisperUI.ChatBubble2Control),
-                typeof(global::WhisperUI.IDGroupDataTemplateSelector),
-                typeof(global::Microsoft.UI.Xaml.Controls.DataTemplateSelector),
-                typeof(global::Microsoft.UI.Xaml.DataTemplate),
-                typeof(global::WhisperUI.ConversationStyleControl),
-                typeof(global::WhisperUI.QuestionsPresetsControl),
-                typeof(global::WhisperUI.Llama2LogoControl),
-                typeof(global::Microsoft.UI.Xaml.Controls.ProgressRing),
-                typeof(global::Microsoft.UI.Xaml.Controls.Control),
-                typeof(global::Microsoft.UI.Xaml.TextWrapping),
-                typeof(global::WhisperUI.ChatLlamaPage),
-                typeof(global::WhisperUI.ChatPage),
-                typeof(global::WhisperUI.ChatBubbleControl),
-                typeof(global::WhisperUI.RelativeProgressBar),
-                typeof(global::System.TimeSpan?),
-                typeof(global::System.TimeSpan),
-                typeof(global::WhisperUI.ChatPDFPage),
-                typeof(global::WhisperUI.GPTStatusBarControl),
-                typeof(global::Microsoft.UI.Xaml.Controls.UniformGridLayout),
-                typeof(global::Microsoft.UI.Xaml.Controls.UniformGridLayoutItemsJustification),
-                typeof(global::Microsoft.UI.Xaml.Controls.UniformGridLayoutItemsStretch),
+                typeof(WhisperUI.FuncConverter),
+                typeof(Microsoft.UI.Xaml.Data.IValueConverter),
+                typeof(Microsoft.UI.Xaml.Controls.AnimatedIcon),
+                typeof(Microsoft.UI.Xaml.Controls.IconElement),
+                typeof(Microsoft.UI.Xaml.UIElement),
+                typeof(Microsoft.Graphics.Canvas.CanvasDevice),
+                typeof(Microsoft.UI.Xaml.UIElement),
+                typeof(Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl),
+                typeof(Microsoft.UI.Xaml.Controls.ProgressBar),
+                typeof(Microsoft.UI.Xaml.Controls.Primitives.RangeBase),
+                typeof(System.Type),
+                typeof(Microsoft.UI.Xaml.Controls.SplitButton),
+                typeof(Microsoft.UI.Xaml.Controls.ContentControl),
+                typeof(Windows.UI.Color),
+                typeof(Microsoft.UI.Xaml.Markup.MarkupExtension),
+                typeof(WhisperUI.TranslateExtension),
+                typeof(Microsoft.UI.Xaml.Controls.Page),
+                typeof(WhisperUI.AppMakerPage),
+                typeof(Microsoft.UI.Xaml.Data.IValueConverter),
+                typeof(Microsoft.UI.Xaml.Data.IValueConverter),
+                typeof(WhisperUI.BoolToBrushConverter),
+                typeof(Microsoft.UI.Xaml.Media.Brush),
+                typeof(WhisperUI.NPStatusBarControl),
+                typeof(WhisperUI.Base64DecodeEncodePage),
+                typeof(WhisperUI.AsyncTextBlockControl),
+                typeof(Microsoft.UI.Xaml.Controls.ItemsRepeater),
+                typeof(Microsoft.UI.Xaml.FrameworkElement),
+                typeof(Microsoft.UI.Xaml.Controls.Layout),
+                typeof(Microsoft.UI.Xaml.Controls.Layout),
+                typeof(Microsoft.UI.Xaml.Media.ImageSource),
+                typeof(Microsoft.UI.Xaml.DependencyProperty),
+                typeof(Microsoft.UI.Xaml.Controls.StackLayout),
+                typeof(Microsoft.UI.Xaml.Controls.VirtualizingLayout),
+                typeof(Microsoft.UI.Xaml.Controls.Layout),
+                typeof(Microsoft.UI.Xaml.Controls.IndexBasedLayoutOrientation),
+                typeof(System.Collections.Specialized.NotifyCollectionChangedAction),
+                typeof(Microsoft.UI.Xaml.Interop.TypeKind),
+                typeof(WhisperUI.ChatImageBubble2Control),
+                typeof(WhisperUI.ChatBubble2Control),
+                typeof(WhisperUI.IDGroupDataTemplateSelector),
+                typeof(Microsoft.UI.Xaml.Controls.DataTemplateSelector),
+                typeof(Microsoft.UI.Xaml.DataTemplate),
+                typeof(WhisperUI.ConversationStyleControl),
+                typeof(WhisperUI.QuestionsPresetsControl),
+                typeof(WhisperUI.Llama2LogoControl),
+                typeof(Microsoft.UI.Xaml.Controls.ProgressRing),
+                typeof(Microsoft.UI.Xaml.Controls.Control),
+                typeof(Microsoft.UI.Xaml.TextWrapping),
+                typeof(WhisperUI.ChatLlamaPage),
+                typeof(WhisperUI.ChatPage),
+                typeof(WhisperUI.ChatBubbleControl),
+                typeof(WhisperUI.RelativeProgressBar),
+                typeof(System.TimeSpan?),
+                typeof(System.TimeSpan),
+                typeof(WhisperUI.ChatPDFPage),
+                typeof(WhisperUI.GPTStatusBarControl),
+                typeof(Microsoft.UI.Xaml.Controls.UniformGridLayout),
+                typeof(Microsoft.UI.Xaml.Controls.UniformGridLayoutItemsJustification),
+                typeof(Microsoft.UI.Xaml.Controls.UniformGridLayoutItemsStretch),
                 typeof(double),
-                typeof(global::WhisperUI.HeaderTile),
-                typeof(global::Microsoft.UI.Xaml.Controls.InfoBadge),
-                typeof(global::Microsoft.UI.Xaml.Controls.InfoBadgeTemplateSettings),
-                typeof(global::WhisperUI.HrefTile),
-                typeof(global::WhisperUI.IWTelegramBot),
-                typeof(global::WhisperUI.GPTModelsPage),
-                typeof(global::dalnefen.Toolkit14.NavigationCapsule),
-                typeof(global::System.Collections.ObjectModel.ObservableCollection<global::dalnefen.Toolkit14.MenuItem>),
-                typeof(global::System.Collections.ObjectModel.Collection<global::dalnefen.Toolkit14.MenuItem>),
-                typeof(global::dalnefen.Toolkit14.MenuItem),
-                typeof(global::System.Type),
-                typeof(global::System.Reflection.MemberInfo),
-                typeof(global::WhisperUI.GPTShellPage),
-                typeof(global::Microsoft.UI.Xaml.Media.Imaging.BitmapSource),
-                typeof(global::WhisperUI.ReportAIControl),
-                typeof(global::WhisperUI.LLaVAChatPage),
-                typeof(global::WhisperUI.ConvertCasePage),
-                typeof(global::WhisperUI.DLAddNewPage),
-                typeof(global::WhisperUI.IDGroupDataTemplateSelector),
-                typeof(global::WhisperUI.DLItemControl),
-                typeof(global::WhisperUI.DLItemControl),
-                typeof(global::WhisperUI.DLHomePage),
-                typeof(global::WhisperUI.ProgressBarBits),
-                typeof(global::WhisperUI.ByteToColorConverter),
-                typeof(global::Microsoft.UI.Xaml.Media.Brush),
-                typeof(global::WhisperUI.GlyphConverter),
-                typeof(global::WhisperUI.DLItemFileControl),
-                typeof(global::WhisperUI.DLItemFileControl),
-                typeof(global::WhisperUI.DLItemDetailPage),
-                typeof(global::WhisperUI.DLItemsPage),
-                typeof(global::WhisperUI.DLNewPage),
-                typeof(global::WhisperUI.DLSettingsPage),
-                typeof(global::WhisperUI.LogoLeftTopControl),
-                typeof(global::WhisperUI.DLStatusBarControl),
-                typeof(global::WhisperUI.DLShellPage),
-                typeof(global::Microsoft.UI.Xaml.Controls.ImageIcon),
-                typeof(global::Microsoft.UI.Xaml.Controls.IconElement),
-                typeof(global::WhisperUI.FloatWindow),
-                typeof(global::Microsoft.UI.Xaml.Window),
-                typeof(global::WhisperUI.PodcastExplorePage),
-                typeof(global::WhisperUI.FRPUIPage),
-                typeof(global::WhisperUI.NotepadPage),
-                typeof(global::WhisperUI.NullToVisiblityConverter),
-                typeof(global::WhisperUI.NullToBoolConverter),
-                typeof(global::WhisperUI.PasswordConverter),
-                typeof(global::WhisperUI.DeviceFamilyTrigger),
-                typeof(global::Microsoft.UI.Xaml.StateTriggerBase),
-                typeof(global::WhisperUI.PassMainPage),
-                typeof(global::WhisperUI.PassMainPage.DeviceFamily),
-                typeof(global::WhisperUI.PinPage),
-                typeof(global::WhisperUI.TimeSpanTimeSpanDoubleValueConverter),
-                typeof(global::WhisperUI.LogoModelControl),
-                typeof(global::WhisperUI.BatchPhotoFacePage),
-                typeof(global::WhisperUI.BatchPhotoPage),
-                typeof(global::WhisperUI.FaceClonePage),
-                typeof(global::WhisperUI.FaceFusionPage),
-                typeof(global::WhisperUI.FaceFusionWebPage),
-                typeof(global::WhisperUI.LogoLeftTopLargeControl),
-                typeof(global::WhisperUI.FaceSwapPage),
-                typeof(global::WhisperUI.ChatImageBubbleControl),
-                typeof(global::WhisperUI.PhotoMakerPage),
-                typeof(global::WhisperUI.VideoMakerPage),
-                typeof(global::Microsoft.UI.Xaml.Controls.Expander),
-                typeof(global::Microsoft.UI.Xaml.Controls.ExpandDirection),
-                typeof(global::Microsoft.UI.Xaml.Controls.ExpanderTemplateSettings),
-                typeof(global::WhisperUI.ModelStyleControl),
-                typeof(global::WhisperUI.FasterWhisperPage),
-                typeof(global::WhisperUI.NssmControl),
-                typeof(global::WhisperUI.TimeSpanToDoubleConverter),
-                typeof(global::WhisperUI.FloatToDoubleConverter),
-                typeof(global::WhisperUI.VideoPlayerPage),
-                typeof(global::WhisperUI.MainWindow),
-                typeof(global::Microsoft.UI.Xaml.Media.SolidColorBrush),
-                typeof(global::Microsoft.UI.Xaml.Controls.NavigationView),
-                typeof(global::WhisperUI.YoutubePage),
-                typeof(global::WhisperUI.BuyProControl),
-                typeof(global::WhisperUI.CodeEditorControl),
-                typeof(global::System.Numerics.Vector3),
-                typeof(global::WhisperUI.HomePageHeaderImage),
-                typeof(global::H.NotifyIcon.TaskbarIcon),
-                typeof(global::H.NotifyIcon.ContextMenuMode),
-                typeof(global::H.NotifyIcon.Core.PopupActivationMode),
-                typeof(global::System.ValueType),
-                typeof(global::Microsoft.UI.Xaml.FrameworkElement),
-                typeof(global::System.Windows.Point),
-                typeof(global::System.Drawing.PointF),
-                typeof(global::System.Drawing.Size),
-                typeof(global::Windows.Graphics.DirectX.DirectXAlphaMode),
-                typeof(global::Microsoft.UI.Xaml.UIElement),
-                typeof(global::WhisperUI.LogoControl),
-                typeof(global::WhisperUI.AddWordPage),
-                typeof(global::Microsoft.UI.Xaml.Controls.RadioButtons),
-                typeof(global::System.Collections.Generic.IList<object>),
-                typeof(global::WhisperUI.AIOCRPage),
-                typeof(global::WhisperUI.AIImageQnAPage),
-                typeof(global::WhisperUI.AIFFmpegPage),
-                typeof(global::WhisperUI.ViewModel.AIFFmpegViewModel),
-                typeof(global::dalnefen.Toolkit14.ViewModelBase),
-                typeof(global::WhisperUI.ViewModel.AIOCRViewModel),
-                typeof(global::WhisperUI.HelloWorldPage),
-                typeof(global::WhisperUI.AIPowerShellPage),
-                typeof(global::WhisperUI.AIAskTubePage),
-                typeof(global::WhisperUI.ViewModel.AIChatViewModel),
-                typeof(global::WhisperUI.AIDOCXQnAPage),
-                typeof(global::WhisperUI.DocumentQnAViewModelBase),
-                typeof(global::dalnefen.Toolkit14.ViewModelBase),
-                typeof(global::WhisperUI.AIXLSXQnAPage),
-                typeof(global::WhisperUI.DocumentQnAViewModelBase),
-                typeof(global::dalnefen.Toolkit14.ViewModelBase),
-                typeof(global::WhisperUI.AIPPTXQnAPage),
-                typeof(global::WhisperUI.DocumentQnAViewModelBase),
-                typeof(global::dalnefen.Toolkit14.ViewModelBase),
-                typeof(global::WhisperUI.AIPDFQnAPage),
-                typeof(global::WhisperUI.DocumentQnAViewModelBase),
-                typeof(global::dalnefen.Toolkit14.ViewModelBase),
-                typeof(global::WhisperUI.AITextTranslatorPage),
-                typeof(global::WhisperUI.AIPDFGeneratorPage),
-                typeof(global::WhisperUI.AIDOCXGeneratorPage),
-                typeof(global::WhisperUI.AIXLSXGeneratorPage),
-                typeof(global::WhisperUI.AIPPTXGeneratorPage),
-                typeof(global::Windows.System.DispatcherQueue),
-                typeof(global::WhisperUI.AICurrencyPage),
-                typeof(global::WhisperUI.CurrencySelectionDialog),
-                typeof(global::Microsoft.UI.Xaml.Controls.ContentDialog),
-                typeof(global::WhisperUI.ViewModel.CurrencySelectionDialogViewModel),
-                typeof(global::WhisperUI.AppSelectionPage),
-                typeof(global::WhisperUI.Aria2NgPage),
-                typeof(global::WhisperUI.TimelineBlocksControl),
-                typeof(global::System.Collections.ObjectModel.ObservableCollection<global::WhisperUI.TTSMessageBlock>),
-                typeof(global::System.Collections.ObjectModel.Collection<global::WhisperUI.TTSMessageBlock>),
-                typeof(global::WhisperUI.TTSMessageBlock),
-                typeof(global::Microsoft.CognitiveServices.Speech.PropertyCollection),
-                typeof(global::System.AssemblyLoadEventHandler),
-                typeof(global::Microsoft.CognitiveServices.Speech.PropertyCollection),
+                typeof(WhisperUI.HeaderTile),
+                typeof(Microsoft.UI.Xaml.Controls.InfoBadge),
+                typeof(Microsoft.UI.Xaml.Controls.InfoBadgeTemplateSettings),
+                typeof(WhisperUI.HrefTile),
+                typeof(WhisperUI.IWTelegramBot),
+                typeof(WhisperUI.GPTModelsPage),
+                typeof(dalnefen.Toolkit14.NavigationCapsule),
+                typeof(System.Collections.ObjectModel.ObservableCollection<dalnefen.Toolkit14.MenuItem>),
+                typeof(System.Collections.ObjectModel.Collection<dalnefen.Toolkit14.MenuItem>),
+                typeof(dalnefen.Toolkit14.MenuItem),
+                typeof(System.Type),
+                typeof(System.Reflection.MemberInfo),
+                typeof(WhisperUI.GPTShellPage),
+                typeof(Microsoft.UI.Xaml.Media.Imaging.BitmapSource),
+                typeof(WhisperUI.ReportAIControl),
+                typeof(WhisperUI.LLaVAChatPage),
+                typeof(WhisperUI.ConvertCasePage),
+                typeof(WhisperUI.DLAddNewPage),
+                typeof(WhisperUI.IDGroupDataTemplateSelector),
+                typeof(WhisperUI.DLItemControl),
+                typeof(WhisperUI.DLItemControl),
+                typeof(WhisperUI.DLHomePage),
+                typeof(WhisperUI.ProgressBarBits),
+                typeof(WhisperUI.ByteToColorConverter),
+                typeof(Microsoft.UI.Xaml.Media.Brush),
+                typeof(WhisperUI.GlyphConverter),
+                typeof(WhisperUI.DLItemFileControl),
+                typeof(WhisperUI.DLItemFileControl),
+                typeof(WhisperUI.DLItemDetailPage),
+                typeof(WhisperUI.DLItemsPage),
+                typeof(WhisperUI.DLNewPage),
+                typeof(WhisperUI.DLSettingsPage),
+                typeof(WhisperUI.LogoLeftTopControl),
+                typeof(WhisperUI.DLStatusBarControl),
+                typeof(WhisperUI.DLShellPage),
+                typeof(Microsoft.UI.Xaml.Controls.ImageIcon),
+                typeof(Microsoft.UI.Xaml.Controls.IconElement),
+                typeof(WhisperUI.FloatWindow),
+                typeof(Microsoft.UI.Xaml.Window),
+                typeof(WhisperUI.PodcastExplorePage),
+                typeof(WhisperUI.FRPUIPage),
+                typeof(WhisperUI.NotepadPage),
+                typeof(WhisperUI.NullToVisiblityConverter),
+                typeof(WhisperUI.NullToBoolConverter),
+                typeof(WhisperUI.PasswordConverter),
+                typeof(WhisperUI.DeviceFamilyTrigger),
+                typeof(Microsoft.UI.Xaml.StateTriggerBase),
+                typeof(WhisperUI.PassMainPage),
+                typeof(WhisperUI.PassMainPage.DeviceFamily),
+                typeof(WhisperUI.PinPage),
+                typeof(WhisperUI.TimeSpanTimeSpanDoubleValueConverter),
+                typeof(WhisperUI.LogoModelControl),
+                typeof(WhisperUI.BatchPhotoFacePage),
+                typeof(WhisperUI.BatchPhotoPage),
+                typeof(WhisperUI.FaceClonePage),
+                typeof(WhisperUI.FaceFusionPage),
+                typeof(WhisperUI.FaceFusionWebPage),
+                typeof(WhisperUI.LogoLeftTopLargeControl),
+                typeof(WhisperUI.FaceSwapPage),
+                typeof(WhisperUI.ChatImageBubbleControl),
+                typeof(WhisperUI.PhotoMakerPage),
+                typeof(WhisperUI.VideoMakerPage),
+                typeof(Microsoft.UI.Xaml.Controls.Expander),
+                typeof(Microsoft.UI.Xaml.Controls.ExpandDirection),
+                typeof(Microsoft.UI.Xaml.Controls.ExpanderTemplateSettings),
+                typeof(WhisperUI.ModelStyleControl),
+                typeof(WhisperUI.FasterWhisperPage),
+                typeof(WhisperUI.NssmControl),
+                typeof(WhisperUI.TimeSpanToDoubleConverter),
+                typeof(WhisperUI.FloatToDoubleConverter),
+                typeof(WhisperUI.VideoPlayerPage),
+                typeof(WhisperUI.MainWindow),
+                typeof(Microsoft.UI.Xaml.Media.SolidColorBrush),
+                typeof(Microsoft.UI.Xaml.Controls.NavigationView),
+                typeof(WhisperUI.YoutubePage),
+                typeof(WhisperUI.BuyProControl),
+                typeof(WhisperUI.CodeEditorControl),
+                typeof(System.Numerics.Vector3),
+                typeof(WhisperUI.HomePageHeaderImage),
+                typeof(H.NotifyIcon.TaskbarIcon),
+                typeof(H.NotifyIcon.ContextMenuMode),
+                typeof(H.NotifyIcon.Core.PopupActivationMode),
+                typeof(System.ValueType),
+                typeof(Microsoft.UI.Xaml.FrameworkElement),
+                typeof(System.Windows.Point),
+                typeof(System.Drawing.PointF),
+                typeof(System.Drawing.Size),
+                typeof(Windows.Graphics.DirectX.DirectXAlphaMode),
+                typeof(Microsoft.UI.Xaml.UIElement),
+                typeof(WhisperUI.LogoControl),
+                typeof(WhisperUI.AddWordPage),
+                typeof(Microsoft.UI.Xaml.Controls.RadioButtons),
+                typeof(System.Collections.Generic.IList<object>),
+                typeof(WhisperUI.AIOCRPage),
+                typeof(WhisperUI.AIImageQnAPage),
+                typeof(WhisperUI.AIFFmpegPage),
+                typeof(WhisperUI.ViewModel.AIFFmpegViewModel),
+                typeof(dalnefen.Toolkit14.ViewModelBase),
+                typeof(WhisperUI.ViewModel.AIOCRViewModel),
+                typeof(WhisperUI.HelloWorldPage),
+                typeof(WhisperUI.AIPowerShellPage),
+                typeof(WhisperUI.AIAskTubePage),
+                typeof(WhisperUI.ViewModel.AIChatViewModel),
+                typeof(WhisperUI.AIDOCXQnAPage),
+                typeof(WhisperUI.DocumentQnAViewModelBase),
+                typeof(dalnefen.Toolkit14.ViewModelBase),
+                typeof(WhisperUI.AIXLSXQnAPage),
+                typeof(WhisperUI.DocumentQnAViewModelBase),
+                typeof(dalnefen.Toolkit14.ViewModelBase),
+                typeof(WhisperUI.AIPPTXQnAPage),
+                typeof(WhisperUI.DocumentQnAViewModelBase),
+                typeof(dalnefen.Toolkit14.ViewModelBase),
+                typeof(WhisperUI.AIPDFQnAPage),
+                typeof(WhisperUI.DocumentQnAViewModelBase),
+                typeof(dalnefen.Toolkit14.ViewModelBase),
+                typeof(WhisperUI.AITextTranslatorPage),
+                typeof(WhisperUI.AIPDFGeneratorPage),
+                typeof(WhisperUI.AIDOCXGeneratorPage),
+                typeof(WhisperUI.AIXLSXGeneratorPage),
+                typeof(WhisperUI.AIPPTXGeneratorPage),
+                typeof(Windows.System.DispatcherQueue),
+                typeof(WhisperUI.AICurrencyPage),
+                typeof(WhisperUI.CurrencySelectionDialog),
+                typeof(Microsoft.UI.Xaml.Controls.ContentDialog),
+                typeof(WhisperUI.ViewModel.CurrencySelectionDialogViewModel),
+                typeof(WhisperUI.AppSelectionPage),
+                typeof(WhisperUI.Aria2NgPage),
+                typeof(WhisperUI.TimelineBlocksControl),
+                typeof(System.Collections.ObjectModel.ObservableCollection<WhisperUI.TTSMessageBlock>),
+                typeof(System.Collections.ObjectModel.Collection<WhisperUI.TTSMessageBlock>),
+                typeof(WhisperUI.TTSMessageBlock),
+                typeof(Microsoft.CognitiveServices.Speech.PropertyCollection),
+                typeof(System.AssemblyLoadEventHandler),
+                typeof(Microsoft.CognitiveServices.Speech.PropertyCollection),
                 typeof(void*[]),
                 typeof(void*),
-                typeof(global::Microsoft.CognitiveServices.Speech.PropertyCollection.BoolDelegate),
-                typeof(global::WhisperUI.ChatTTSPage),
-                typeof(global::WhisperUI.SmallHeaderTile),
-                typeof(global::WhisperUI.DictationPage),
-                typeof(global::WhisperUI.EditorPage),
-                typeof(global::WhisperUI.FasterSpeakerPage),
-                typeof(global::WhisperUI.FasterTTSPage),
-                typeof(global::WhisperUI.HeicConversionPage),
-                typeof(global::WhisperUI.HeicHomePage),
-                typeof(global::WhisperUI.Toolkit14.HeicShellPage),
-                typeof(global::WhisperUI.MessageBarControl),
-                typeof(global::WhisperUI.HTTPPage),
-                typeof(global::WhisperUI.ImageUpscalerPage),
-                typeof(global::WhisperUI.ImagineItPage),
-                typeof(global::WhisperUI.AITinyBananaPage),
-                typeof(global::WhisperUI.AIPhotoOpsPage),
-                typeof(global::WhisperUI.SQLDatabaseExporterPage),
-                typeof(global::WhisperUI.EmailExporterPage),
-                typeof(global::WhisperUI.EmailConnectionSettingsDialog),
-                typeof(global::WhisperUI.AISQLQueryBuilderPage),
-                typeof(global::WhisperUI.SQLConnectionSettingsDialog),
-                typeof(global::WhisperUI.ImmerseWindow),
-                typeof(global::WhisperUI.BooleanToVisiblityConverter),
-                typeof(global::WhisperUI.BoolToBrushIWConverter),
-                typeof(global::WhisperUI.BoolReverveConverter),
-                typeof(global::WhisperUI.PositiveConverter),
-                typeof(global::WhisperUI.CountListConverter),
-                typeof(global::WhisperUI.ExampleConverter),
-                typeof(global::WhisperUI.ColorConverter),
-                typeof(global::WhisperUI.NullToVisiblityXConverter),
-                typeof(global::WhisperUI.OneStringToVisiblityConverter),
-                typeof(global::WhisperUI.IWMainPage),
-                typeof(global::WhisperUI.ViewModel.MainPageViewModel),
-                typeof(global::WhisperUI.ViewModel.MainPageViewModel),
-                typeof(global::WhisperUI.LearningPage),
-                typeof(global::WhisperUI.SelectorControl.ListItemSelectorControl),
-                typeof(global::WhisperUI.ViewModel.MainPageViewModel),
-                typeof(global::WhisperUI.LiveDictationPage),
-                typeof(global::WhisperUI.LiveHomePage),
-                typeof(global::WhisperUI.MagnetIOPage),
-                typeof(global::WhisperUI.LogoControl),
-                typeof(global::WhisperUI.FuncConverter),
-                typeof(global::WhisperUI.GenericJSON2Control),
-                typeof(global::Newtonsoft.Json.Linq.JObject),
-                typeof(global::Newtonsoft.Json.Linq.JContainer),
-                typeof(global::Newtonsoft.Json.Linq.JToken),
-                typeof(global::Newtonsoft.Json.Linq.JTokenType),
-                typeof(global::WhisperUI.GenericJSONControl),
-                typeof(global::WhisperUI.MediaSessionControl),
-                typeof(global::WhisperUI.BadgePanel),
-                typeof(global::WhisperUI.ParallaxGallery),
-                typeof(global::Microsoft.UI.Xaml.Controls.ScrollViewer),
-                typeof(global::System.Numerics.Matrix4x4),
-                typeof(global::WhisperUI.SampleControl),
-                typeof(global::WhisperUI.RowTemplate),
-                typeof(global::WhisperUI.CellItem),
-                typeof(global::WhisperUI.ButtonTemplate),
-                typeof(global::WhisperUI.CheckBoxTemplate),
-                typeof(global::WhisperUI.ComboBoxTemplate),
-                typeof(global::WhisperUI.TextBoxTemplate),
-                typeof(global::System.Windows.Media.Color),
-                typeof(global::Microsoft.UI.Xaml.Media.SolidColorBrush),
-                typeof(global::WhisperUI.RowTemplate),
-                typeof(global::WhisperUI.PersonSelectorTemplate),
-                typeof(global::WhisperUI.SimplePersonSelectorTemplate),
-                typeof(global::System.Collections.Generic.List<string>),
-                typeof(global::Serilog.Core.LoggingLevelSwitch),
-                typeof(global::System.IDisposable),
-                typeof(global::Microsoft.CognitiveServices.Speech.NoMatchDetails),
-                typeof(global::Microsoft.CognitiveServices.Speech.BaseAuthenticationSpeechSynthesisAuthenticationProperties),
-                typeof(global::System.Collections.Generic.Dictionary<string, global::Microsoft.CognitiveServices.Speech.Internal.SpxAudioDataRange>),
-                typeof(global::GridViewController.SettingsGridViewController),
-                typeof(global::WhisperUI.RefCallback),
-                typeof(global::GridViewController.SettingsViewController),
-                typeof(global::GridViewController.SettingsViewController.SaveStateCallback),
-                typeof(global::System.Windows.Point),
-                typeof(global::Microsoft.UI.Xaml.UIElement),
-                typeof(global::GridViewController.SettingsViewController.UICallback),
-                typeof(global::WhisperUI.SettingsViewController),
-                typeof(global::WhisperUI.RowTemplate),
-                typeof(global::WhisperUI.ScaleConverter),
-                typeof(global::WhisperUI.SelectedTextColorConverter),
-                typeof(global::WhisperUI.TabViewControl),
-                typeof(global::System.Collections.ObjectModel.ObservableCollection<global::ParallaxGalleryControl.TabViewItem>),
-                typeof(global::System.Collections.ObjectModel.Collection<global::ParallaxGalleryControl.TabViewItem>),
-                typeof(global::ParallaxGalleryControl.TabViewItem),
-                typeof(global::WhisperUI.RequestCallback2),
+                typeof(Microsoft.CognitiveServices.Speech.PropertyCollection.BoolDelegate),
+                typeof(WhisperUI.ChatTTSPage),
+                typeof(WhisperUI.SmallHeaderTile),
+                typeof(WhisperUI.DictationPage),
+                typeof(WhisperUI.EditorPage),
+                typeof(WhisperUI.FasterSpeakerPage),
+                typeof(WhisperUI.FasterTTSPage),
+                typeof(WhisperUI.HeicConversionPage),
+                typeof(WhisperUI.HeicHomePage),
+                typeof(WhisperUI.Toolkit14.HeicShellPage),
+                typeof(WhisperUI.MessageBarControl),
+                typeof(WhisperUI.HTTPPage),
+                typeof(WhisperUI.ImageUpscalerPage),
+                typeof(WhisperUI.ImagineItPage),
+                typeof(WhisperUI.AITinyBananaPage),
+                typeof(WhisperUI.AIPhotoOpsPage),
+                typeof(WhisperUI.SQLDatabaseExporterPage),
+                typeof(WhisperUI.EmailExporterPage),
+                typeof(WhisperUI.EmailConnectionSettingsDialog),
+                typeof(WhisperUI.AISQLQueryBuilderPage),
+                typeof(WhisperUI.SQLConnectionSettingsDialog),
+                typeof(WhisperUI.ImmerseWindow),
+                typeof(WhisperUI.BooleanToVisiblityConverter),
+                typeof(WhisperUI.BoolToBrushIWConverter),
+                typeof(WhisperUI.BoolReverveConverter),
+                typeof(WhisperUI.PositiveConverter),
+                typeof(WhisperUI.CountListConverter),
+                typeof(WhisperUI.ExampleConverter),
+                typeof(WhisperUI.ColorConverter),
+                typeof(WhisperUI.NullToVisiblityXConverter),
+                typeof(WhisperUI.OneStringToVisiblityConverter),
+                typeof(WhisperUI.IWMainPage),
+                typeof(WhisperUI.ViewModel.MainPageViewModel),
+                typeof(WhisperUI.ViewModel.MainPageViewModel),
+                typeof(WhisperUI.LearningPage),
+                typeof(WhisperUI.SelectorControl.ListItemSelectorControl),
+                typeof(WhisperUI.ViewModel.MainPageViewModel),
+                typeof(WhisperUI.LiveDictationPage),
+                typeof(WhisperUI.LiveHomePage),
+                typeof(WhisperUI.MagnetIOPage),
+                typeof(WhisperUI.LogoControl),
+                typeof(WhisperUI.FuncConverter),
+                typeof(WhisperUI.GenericJSON2Control),
+                typeof(Newtonsoft.Json.Linq.JObject),
+                typeof(Newtonsoft.Json.Linq.JContainer),
+                typeof(Newtonsoft.Json.Linq.JToken),
+                typeof(Newtonsoft.Json.Linq.JTokenType),
+                typeof(WhisperUI.GenericJSONControl),
+                typeof(WhisperUI.MediaSessionControl),
+                typeof(WhisperUI.BadgePanel),
+                typeof(WhisperUI.ParallaxGallery),
+                typeof(Microsoft.UI.Xaml.Controls.ScrollViewer),
+                typeof(System.Numerics.Matrix4x4),
+                typeof(WhisperUI.SampleControl),
+                typeof(WhisperUI.RowTemplate),
+                typeof(WhisperUI.CellItem),
+                typeof(WhisperUI.ButtonTemplate),
+                typeof(WhisperUI.CheckBoxTemplate),
+                typeof(WhisperUI.ComboBoxTemplate),
+                typeof(WhisperUI.TextBoxTemplate),
+                typeof(System.Windows.Media.Color),
+                typeof(Microsoft.UI.Xaml.Media.SolidColorBrush),
+                typeof(WhisperUI.RowTemplate),
+                typeof(WhisperUI.PersonSelectorTemplate),
+                typeof(WhisperUI.SimplePersonSelectorTemplate),
+                typeof(System.Collections.Generic.List<string>),
+                typeof(Serilog.Core.LoggingLevelSwitch),
+                typeof(System.IDisposable),
+                typeof(Microsoft.CognitiveServices.Speech.NoMatchDetails),
+                typeof(Microsoft.CognitiveServices.Speech.BaseAuthenticationSpeechSynthesisAuthenticationProperties),
+                typeof(System.Collections.Generic.Dictionary<string, Microsoft.CognitiveServices.Speech.Internal.SpxAudioDataRange>),
+                typeof(GridViewController.SettingsGridViewController),
+                typeof(WhisperUI.RefCallback),
+                typeof(GridViewController.SettingsViewController),
+                typeof(GridViewController.SettingsViewController.SaveStateCallback),
+                typeof(System.Windows.Point),
+                typeof(Microsoft.UI.Xaml.UIElement),
+                typeof(GridViewController.SettingsViewController.UICallback),
+                typeof(WhisperUI.SettingsViewController),
+                typeof(WhisperUI.RowTemplate),
+                typeof(WhisperUI.ScaleConverter),
+                typeof(WhisperUI.SelectedTextColorConverter),
+                typeof(WhisperUI.TabViewControl),
+                typeof(System.Collections.ObjectModel.ObservableCollection<ParallaxGalleryControl.TabViewItem>),
+                typeof(System.Collections.ObjectModel.Collection<ParallaxGalleryControl.TabViewItem>),
+                typeof(ParallaxGalleryControl.TabViewItem),
+                typeof(WhisperUI.RequestCallback2),
                 typeof(double?),
-                typeof(global::System.Windows.Size),
-                typeof(global::WhisperUI.ToggleRatingsControl),
-                typeof(global::WhisperUI.GalleryTemplate),
-                typeof(global::WhisperUI.BlankPage),
-                typeof(global::MoviesFinder.BlurSheetControl),
-                typeof(global::System.Collections.ObjectModel.ObservableCollection<global::MoviesFinder.SelectionItem>),
-                typeof(global::System.Collections.ObjectModel.Collection<global::MoviesFinder.SelectionItem>),
-                typeof(global::MoviesFinder.SelectionItem),
-                typeof(global::MoviesFinder.SelectionItem.Task),
-                typeof(global::WhisperUI.CastingControl),
-                typeof(global::WhisperUI.ChannelModel),
-                typeof(global::WhisperUI.ContinueControl),
-                typeof(global::dalnefen.ScorpioPlayer.Core.Settings.Item),
-                typeof(global::System.Windows.Controls.Control),
-                typeof(global::System.Windows.Controls.Control),
-                typeof(global::Microsoft.UI.Xaml.Controls.TeachingTip),
-                typeof(global::Microsoft.UI.Xaml.Controls.TeachingTipPlacementMode),
-                typeof(global::Microsoft.UI.Xaml.DataTemplate),
-                typeof(global::Microsoft.UI.Xaml.Controls.TeachingTipHeroContentPlacementMode),
-                typeof(global::Microsoft.UI.Xaml.Controls.TeachingTipTailVisibility),
-                typeof(global::Microsoft.UI.Xaml.Controls.TeachingTipTemplateSettings),
-                typeof(global::WhisperUI.GalleryTemplateLeft),
-                typeof(global::WhisperUI.GalleryTemplateLeft.ViewGenDelegate),
-                typeof(global::WhisperUI.TileTemplate),
-                typeof(global::Xamarin.Essentials.VideoSource),
-                typeof(global::WhisperUI.MovieBasicToRatingsConverter),
-                typeof(global::MoviesFinder.CoverControl),
-                typeof(global::dalnefen.ScorpioPlayer.Core.IMDb.Basic),
-                typeof(global::WhisperUI.BigButtonControl),
-                typeof(global::WhisperUI.CoverPicControl),
-                typeof(global::WhisperUI.CoverProductionControl),
-                typeof(global::WhisperUI.CoverTemplate),
-                typeof(global::WhisperUI.DialogControl),
-                typeof(global::WhisperUI.DocumentPage),
-                typeof(global::WhisperUI.DrawerTemplate),
-                typeof(global::WhisperUI.DrawerTemplate.ViewGenDelegate),
-                typeof(global::WhisperUI.DroidControl),
-                typeof(global::Microsoft.UI.Xaml.Controls.Page),
-                typeof(global::WhisperUI.DroidRootPage),
-                typeof(global::WhisperUI.DropdownControl),
-                typeof(global::WhisperUI.ProgressRingControl),
-                typeof(global::WhisperUI.EditProfilesPage),
-                typeof(global::WhisperUI.EpisodeControl),
-                typeof(global::WhisperUI.ViewModel.ExploreAvatarViewModel),
-                typeof(global::WhisperUI.ExploreAvatarPage),
-                typeof(global::WhisperUI.ExploreByTypeControl),
-                typeof(global::WhisperUI.FlipPictureControl),
-                typeof(global::WhisperUI.GenreControl),
-                typeof(global::WhisperUI.IdValue),
+                typeof(System.Windows.Size),
+                typeof(WhisperUI.ToggleRatingsControl),
+                typeof(WhisperUI.GalleryTemplate),
+                typeof(WhisperUI.BlankPage),
+                typeof(MoviesFinder.BlurSheetControl),
+                typeof(System.Collections.ObjectModel.ObservableCollection<MoviesFinder.SelectionItem>),
+                typeof(System.Collections.ObjectModel.Collection<MoviesFinder.SelectionItem>),
+                typeof(MoviesFinder.SelectionItem),
+                typeof(MoviesFinder.SelectionItem.Task),
+                typeof(WhisperUI.CastingControl),
+                typeof(WhisperUI.ChannelModel),
+                typeof(WhisperUI.ContinueControl),
+                typeof(dalnefen.ScorpioPlayer.Core.Settings.Item),
+                typeof(System.Windows.Controls.Control),
+                typeof(System.Windows.Controls.Control),
+                typeof(Microsoft.UI.Xaml.Controls.TeachingTip),
+                typeof(Microsoft.UI.Xaml.Controls.TeachingTipPlacementMode),
+                typeof(Microsoft.UI.Xaml.DataTemplate),
+                typeof(Microsoft.UI.Xaml.Controls.TeachingTipHeroContentPlacementMode),
+                typeof(Microsoft.UI.Xaml.Controls.TeachingTipTailVisibility),
+                typeof(Microsoft.UI.Xaml.Controls.TeachingTipTemplateSettings),
+                typeof(WhisperUI.GalleryTemplateLeft),
+                typeof(WhisperUI.GalleryTemplateLeft.ViewGenDelegate),
+                typeof(WhisperUI.TileTemplate),
+                typeof(Xamarin.Essentials.VideoSource),
+                typeof(WhisperUI.MovieBasicToRatingsConverter),
+                typeof(MoviesFinder.CoverControl),
+                typeof(dalnefen.ScorpioPlayer.Core.IMDb.Basic),
+                typeof(WhisperUI.BigButtonControl),
+                typeof(WhisperUI.CoverPicControl),
+                typeof(WhisperUI.CoverProductionControl),
+                typeof(WhisperUI.CoverTemplate),
+                typeof(WhisperUI.DialogControl),
+                typeof(WhisperUI.DocumentPage),
+                typeof(WhisperUI.DrawerTemplate),
+                typeof(WhisperUI.DrawerTemplate.ViewGenDelegate),
+                typeof(WhisperUI.DroidControl),
+                typeof(Microsoft.UI.Xaml.Controls.Page),
+                typeof(WhisperUI.DroidRootPage),
+                typeof(WhisperUI.DropdownControl),
+                typeof(WhisperUI.ProgressRingControl),
+                typeof(WhisperUI.EditProfilesPage),
+                typeof(WhisperUI.EpisodeControl),
+                typeof(WhisperUI.ViewModel.ExploreAvatarViewModel),
+                typeof(WhisperUI.ExploreAvatarPage),
+                typeof(WhisperUI.ExploreByTypeControl),
+                typeof(WhisperUI.FlipPictureControl),
+                typeof(WhisperUI.GenreControl),
+                typeof(WhisperUI.IdValue),
                 typeof(object[]),
                 typeof(object[]),
                 typeof(object[]),
-                typeof(global::WhisperUI.PlaylistSpotlight),
-                typeof(global::WhisperUI.HeaderdHListControl),
-                typeof(global::Windows.Foundation.Size?),
-                typeof(global::Microsoft.UI.Xaml.FrameworkElement),
+                typeof(WhisperUI.PlaylistSpotlight),
+                typeof(WhisperUI.HeaderdHListControl),
+                typeof(Windows.Foundation.Size?),
+                typeof(Microsoft.UI.Xaml.FrameworkElement),
                 typeof(int?),
-                typeof(global::Microsoft.UI.Xaml.UIElement),
-                typeof(global::System.Collections.ObjectModel.ObservableCollection<global::MoviesFinder.IItem>),
-                typeof(global::System.Collections.ObjectModel.Collection<global::MoviesFinder.IItem>),
-                typeof(global::MoviesFinder.ItemSpotlight),
-                typeof(global::WhisperUI.AssistantMaxChatPage),
-                typeof(global::WhisperUI.Llama2ChatPage),
-                typeof(global::WhisperUI.LoginPage),
-                typeof(global::WhisperUI.LogoToolControl),
-                typeof(global::WhisperUI.MediaInfoPagePage),
-                typeof(global::WhisperUI.MediaInfoSrtPage),
-                typeof(global::WhisperUI.MediaPlayerFFControl),
-                typeof(global::WhisperUI.MegaZoomPage),
-                typeof(global::WhisperUI.MembershipControl),
-                typeof(global::dalnefen.ScorpioPlayer.Core.Settings.Animation),
-                typeof(global::WhisperUI.MessageBarPage),
-                typeof(global::WhisperUI.ModelsPage),
-                typeof(global::WhisperUI.NullToVisiblityConverter),
-                typeof(global::WhisperUI.IMDbMetaStringToTextBlockConverter),
-                typeof(global::WhisperUI.IMDbToRatingsConverter),
-                typeof(global::WhisperUI.SplitToLinesConverter),
-                typeof(global::WhisperUI.BoolToGlyphConverter),
-                typeof(global::WhisperUI.MovieSpecControl),
-                typeof(global::dalnefen.ScorpioPlayer.Core.IMDb.Main),
-                typeof(global::WhisperUI.MovieDetailPage),
-                typeof(global::System.Collections.ObjectModel.ObservableCollection<global::dalnefen.ScorpioPlayer.Core.IMDb.Crew>),
-                typeof(global::System.Collections.ObjectModel.Collection<global::dalnefen.ScorpioPlayer.Core.IMDb.Crew>),
-                typeof(global::dalnefen.ScorpioPlayer.Core.IMDb.Crew),
-                typeof(global::dalnefen.ScorpioPlayer.Core.IMDb.Main),
-                typeof(global::dalnefen.ScorpioPlayer.Core.IMDb.Episode),
-                typeof(global::WhisperUI.MultiplePickerControl),
-                typeof(global::WhisperUI.NetworkPage),
-                typeof(global::WhisperUI.NextPageControl),
-                typeof(global::Microsoft.UI.Xaml.UIElement),
-                typeof(global::WhisperUI.NewProjectControl),
-                typeof(global::WhisperUI.NoDataControl),
-                typeof(global::WhisperUI.PathsControl),
-                typeof(global::WhisperUI.PDFConvertDialog),
-                typeof(global::WhisperUI.PDFConvertDialog.PrimaryCallbackDelegate),
-                typeof(global::WhisperUI.PDFConvertDialog.PrimaryCallbackDelegate),
-                typeof(global::WhisperUI.PDFHomePage),
-                typeof(global::WhisperUI.PersonPage),
-                typeof(global::WhisperUI.PhoneStorageControl),
-                typeof(global::WhisperUI.PlayControl),
-                typeof(global::WhisperUI.PlaylistSwitherControl),
-                typeof(global::WhisperUI.PlaylistSwitherControl.ViewGenDelegate),
-                typeof(global::WhisperUI.PosterControl),
-                typeof(global::WhisperUI.ProfileControl),
-                typeof(global::WhisperUI.ProfileEditPage),
-                typeof(global::WhisperUI.QuestionsPresetTile),
-                typeof(global::WhisperUI.RAGReferencesControl),
-                typeof(global::System.Collections.Generic.List<global::WhisperUI.RAGReference>),
-                typeof(global::WhisperUI.RAGReference),
-                typeof(global::System.Data.SqlClient.SqlDataReader),
-                typeof(global::System.Windows.Controls.TextBox[]),
-                typeof(global::Microsoft.UI.Xaml.Controls.TextBox),
-                typeof(global::Microsoft.UI.Xaml.Media.AcrylicBrush),
-                typeof(global::Microsoft.UI.Xaml.Media.XamlCompositionBrushBase),
-                typeof(global::Microsoft.UI.Xaml.Media.Stretch),
-                typeof(global::WhisperUI.RootPage),
-                typeof(global::WhisperUI.SettingsPage),
-                typeof(global::WhisperUI.SettingsSMSPage),
-                typeof(global::WhisperUI.ShellIWPage),
-                typeof(global::WhisperUI.ShellMainPage),
-                typeof(global::WhisperUI.ShellPage),
-                typeof(global::Microsoft.UI.Xaml.Controls.NavigationView),
-                typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode),
-                typeof(global::Microsoft.UI.Xaml.Controls.AutoSuggestBox),
-                typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewDisplayMode),
-                typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible),
-                typeof(global::Microsoft.UI.Xaml.DataTemplate),
-                typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewOverflowLabelMode),
-                typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus),
-                typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled),
-                typeof(global::Microsoft.UI.Xaml.DependencyObject),
-                typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewItem),
-                typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewItemBase),
-                typeof(global::WhisperUI.ShellPSPage),
-                typeof(global::WhisperUI.SkeletonHomeControl),
-                typeof(global::WhisperUI.SoftDeckButtonControl),
-                typeof(global::WhisperUI.SoftDeckIconPickerControl),
-                typeof(global::Microsoft.UI.Xaml.Controls.DropDownButton),
-                typeof(global::Microsoft.UI.Xaml.Controls.ColorPicker),
-                typeof(global::Microsoft.UI.Xaml.Controls.ColorSpectrumComponents),
-                typeof(global::Microsoft.UI.Xaml.Controls.ColorSpectrumShape),
-                typeof(global::Windows.UI.Color?),
-                typeof(global::WhisperUI.SoftDeckPage),
-                typeof(global::WhisperUI.SoftDeckPluginCloseControl),
-                typeof(global::WhisperUI.SoftDeckPluginOpenControl),
-                typeof(global::WhisperUI.SoftDeckPluginPowershellControl),
-                typeof(global::WhisperUI.SoftDeckPluginWebsiteControl),
-                typeof(global::WhisperUI.SpotlightControl),
-                typeof(global::WhisperUI.StableDiffusionPage),
-                typeof(global::WhisperUI.SubhubPage),
-                typeof(global::WhisperUI.SubscriptionPage),
-                typeof(global::WhisperUI.SubtitleGeneratorPage),
-                typeof(global::WhisperUI.TCPIPPage),
-                typeof(global::WhisperUI.TheContentDialog),
-                typeof(global::WhisperUI.TimeSpanDouble),
-                typeof(global::WhisperUI.TimeSpanTick),
-                typeof(global::WhisperUI.ZStackLayout),
-                typeof(global::Microsoft.UI.Xaml.Controls.NonVirtualizingLayout),
-                typeof(global::WhisperUI.TranscribePage),
-                typeof(global::WhisperUI.TranslateGPTPage),
-                typeof(global::WhisperUI.TranslatePage),
-                typeof(global::WhisperUI.UTCNowPage),
-                typeof(global::WhisperUI.DownloadStationForSynologyPage),
-                typeof(global::Microsoft.UI.Xaml.Controls.NumberBox),
-                typeof(global::Microsoft.UI.Xaml.Controls.NumberBoxSpinButtonPlacementMode),
-                typeof(global::Windows.UI.Text.FontWeight),
-                typeof(global::Windows.UI.Text.FontStyle),
-                typeof(global::Windows.UI.Text.FontStretch),
-                typeof(global::Microsoft.UI.Xaml.Controls.NumberBoxValidationMode),
-                typeof(global::WhisperUI.TSQLFormatterPage),
-                typeof(global::WhisperUI.ViewModel.TSQLFormatterViewModel),
-                typeof(global::WhisperUI.TranslateProPage),
-                typeof(global::WhisperUI.TTSBlockControl),
-                typeof(global::WhisperUI.TTSCreateVoiceControl),
-                typeof(global::WhisperUI.TTSHomePage),
-                typeof(global::WhisperUI.TTSShellPage),
-                typeof(global::WhisperUI.TTSSpeakerPage),
-                typeof(global::WhisperUI.TTSVoicePage),
-                typeof(global::WhisperUI.UINavigationPage),
-                typeof(global::WhisperUI.UserPage),
-                typeof(global::System.Collections.ObjectModel.ObservableCollection<global::WhisperUI.UserPageMenu>),
-                typeof(global::System.Collections.ObjectModel.Collection<global::WhisperUI.UserPageMenu>),
-                typeof(global::WhisperUI.UserPageMenu),
-                typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Microsoft.UI.Xaml.UIElement>),
-                typeof(global::System.Collections.ObjectModel.Collection<global::Microsoft.UI.Xaml.UIElement>),
-                typeof(global::WhisperUI.UserProfilesControl),
-                typeof(global::WhisperUI.VideoUpscalerPage),
-                typeof(global::WhisperUI.VoiceClonePage),
-                typeof(global::WhisperUI.VoiceMakerPage),
-                typeof(global::Microsoft.UI.Xaml.Controls.WebView2),
-                typeof(global::WhisperUI.WebListModelOutput),
-                typeof(global::WhisperUI.WebListModelOutput),
-                typeof(global::WhisperUI.WebViewPage),
-                typeof(global::WhisperUI.WideListControl),
-                typeof(global::WhisperUI.BlurTemplate),
-                typeof(global::WhisperUI.YtDlpPage),
-                typeof(global::Microsoft.UI.Xaml.Controls.TreeViewNode),
-                typeof(global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.Controls.TreeViewNode>)
+                typeof(Microsoft.UI.Xaml.UIElement),
+                typeof(System.Collections.ObjectModel.ObservableCollection<MoviesFinder.IItem>),
+                typeof(System.Collections.ObjectModel.Collection<MoviesFinder.IItem>),
+                typeof(MoviesFinder.ItemSpotlight),
+                typeof(WhisperUI.AssistantMaxChatPage),
+                typeof(WhisperUI.Llama2ChatPage),
+                typeof(WhisperUI.LoginPage),
+                typeof(WhisperUI.LogoToolControl),
+                typeof(WhisperUI.MediaInfoPagePage),
+                typeof(WhisperUI.MediaInfoSrtPage),
+                typeof(WhisperUI.MediaPlayerFFControl),
+                typeof(WhisperUI.MegaZoomPage),
+                typeof(WhisperUI.MembershipControl),
+                typeof(dalnefen.ScorpioPlayer.Core.Settings.Animation),
+                typeof(WhisperUI.MessageBarPage),
+                typeof(WhisperUI.ModelsPage),
+                typeof(WhisperUI.NullToVisiblityConverter),
+                typeof(WhisperUI.IMDbMetaStringToTextBlockConverter),
+                typeof(WhisperUI.IMDbToRatingsConverter),
+                typeof(WhisperUI.SplitToLinesConverter),
+                typeof(WhisperUI.BoolToGlyphConverter),
+                typeof(WhisperUI.MovieSpecControl),
+                typeof(dalnefen.ScorpioPlayer.Core.IMDb.Main),
+                typeof(WhisperUI.MovieDetailPage),
+                typeof(System.Collections.ObjectModel.ObservableCollection<dalnefen.ScorpioPlayer.Core.IMDb.Crew>),
+                typeof(System.Collections.ObjectModel.Collection<dalnefen.ScorpioPlayer.Core.IMDb.Crew>),
+                typeof(dalnefen.ScorpioPlayer.Core.IMDb.Crew),
+                typeof(dalnefen.ScorpioPlayer.Core.IMDb.Main),
+                typeof(dalnefen.ScorpioPlayer.Core.IMDb.Episode),
+                typeof(WhisperUI.MultiplePickerControl),
+                typeof(WhisperUI.NetworkPage),
+                typeof(WhisperUI.NextPageControl),
+                typeof(Microsoft.UI.Xaml.UIElement),
+                typeof(WhisperUI.NewProjectControl),
+                typeof(WhisperUI.NoDataControl),
+                typeof(WhisperUI.PathsControl),
+                typeof(WhisperUI.PDFConvertDialog),
+                typeof(WhisperUI.PDFConvertDialog.PrimaryCallbackDelegate),
+                typeof(WhisperUI.PDFConvertDialog.PrimaryCallbackDelegate),
+                typeof(WhisperUI.PDFHomePage),
+                typeof(WhisperUI.PersonPage),
+                typeof(WhisperUI.PhoneStorageControl),
+                typeof(WhisperUI.PlayControl),
+                typeof(WhisperUI.PlaylistSwitherControl),
+                typeof(WhisperUI.PlaylistSwitherControl.ViewGenDelegate),
+                typeof(WhisperUI.PosterControl),
+                typeof(WhisperUI.ProfileControl),
+                typeof(WhisperUI.ProfileEditPage),
+                typeof(WhisperUI.QuestionsPresetTile),
+                typeof(WhisperUI.RAGReferencesControl),
+                typeof(System.Collections.Generic.List<WhisperUI.RAGReference>),
+                typeof(WhisperUI.RAGReference),
+                typeof(System.Data.SqlClient.SqlDataReader),
+                typeof(System.Windows.Controls.TextBox[]),
+                typeof(Microsoft.UI.Xaml.Controls.TextBox),
+                typeof(Microsoft.UI.Xaml.Media.AcrylicBrush),
+                typeof(Microsoft.UI.Xaml.Media.XamlCompositionBrushBase),
+                typeof(Microsoft.UI.Xaml.Media.Stretch),
+                typeof(WhisperUI.RootPage),
+                typeof(WhisperUI.SettingsPage),
+                typeof(WhisperUI.SettingsSMSPage),
+                typeof(WhisperUI.ShellIWPage),
+                typeof(WhisperUI.ShellMainPage),
+                typeof(WhisperUI.ShellPage),
+                typeof(Microsoft.UI.Xaml.Controls.NavigationView),
+                typeof(Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode),
+                typeof(Microsoft.UI.Xaml.Controls.AutoSuggestBox),
+                typeof(Microsoft.UI.Xaml.Controls.NavigationViewDisplayMode),
+                typeof(Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible),
+                typeof(Microsoft.UI.Xaml.DataTemplate),
+                typeof(Microsoft.UI.Xaml.Controls.NavigationViewOverflowLabelMode),
+                typeof(Microsoft.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus),
+                typeof(Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled),
+                typeof(Microsoft.UI.Xaml.DependencyObject),
+                typeof(Microsoft.UI.Xaml.Controls.NavigationViewItem),
+                typeof(Microsoft.UI.Xaml.Controls.NavigationViewItemBase),
+                typeof(WhisperUI.ShellPSPage),
+                typeof(WhisperUI.SkeletonHomeControl),
+                typeof(WhisperUI.SoftDeckButtonControl),
+                typeof(WhisperUI.SoftDeckIconPickerControl),
+                typeof(Microsoft.UI.Xaml.Controls.DropDownButton),
+                typeof(Microsoft.UI.Xaml.Controls.ColorPicker),
+                typeof(Microsoft.UI.Xaml.Controls.ColorSpectrumComponents),
+                typeof(Microsoft.UI.Xaml.Controls.ColorSpectrumShape),
+                typeof(Windows.UI.Color?),
+                typeof(WhisperUI.SoftDeckPage),
+                typeof(WhisperUI.SoftDeckPluginCloseControl),
+                typeof(WhisperUI.SoftDeckPluginOpenControl),
+                typeof(WhisperUI.SoftDeckPluginPowershellControl),
+                typeof(WhisperUI.SoftDeckPluginWebsiteControl),
+                typeof(WhisperUI.SpotlightControl),
+                typeof(WhisperUI.StableDiffusionPage),
+                typeof(WhisperUI.SubhubPage),
+                typeof(WhisperUI.SubscriptionPage),
+                typeof(WhisperUI.SubtitleGeneratorPage),
+                typeof(WhisperUI.TCPIPPage),
+                typeof(WhisperUI.TheContentDialog),
+                typeof(WhisperUI.TimeSpanDouble),
+                typeof(WhisperUI.TimeSpanTick),
+                typeof(WhisperUI.ZStackLayout),
+                typeof(Microsoft.UI.Xaml.Controls.NonVirtualizingLayout),
+                typeof(WhisperUI.TranscribePage),
+                typeof(WhisperUI.TranslateGPTPage),
+                typeof(WhisperUI.TranslatePage),
+                typeof(WhisperUI.UTCNowPage),
+                typeof(WhisperUI.DownloadStationForSynologyPage),
+                typeof(Microsoft.UI.Xaml.Controls.NumberBox),
+                typeof(Microsoft.UI.Xaml.Controls.NumberBoxSpinButtonPlacementMode),
+                typeof(Windows.UI.Text.FontWeight),
+                typeof(Windows.UI.Text.FontStyle),
+                typeof(Windows.UI.Text.FontStretch),
+                typeof(Microsoft.UI.Xaml.Controls.NumberBoxValidationMode),
+                typeof(WhisperUI.TSQLFormatterPage),
+                typeof(WhisperUI.ViewModel.TSQLFormatterViewModel),
+                typeof(WhisperUI.TranslateProPage),
+                typeof(WhisperUI.TTSBlockControl),
+                typeof(WhisperUI.TTSCreateVoiceControl),
+                typeof(WhisperUI.TTSHomePage),
+                typeof(WhisperUI.TTSShellPage),
+                typeof(WhisperUI.TTSSpeakerPage),
+                typeof(WhisperUI.TTSVoicePage),
+                typeof(WhisperUI.UINavigationPage),
+                typeof(WhisperUI.UserPage),
+                typeof(System.Collections.ObjectModel.ObservableCollection<WhisperUI.UserPageMenu>),
+                typeof(System.Collections.ObjectModel.Collection<WhisperUI.UserPageMenu>),
+                typeof(WhisperUI.UserPageMenu),
+                typeof(System.Collections.ObjectModel.ObservableCollection<Microsoft.UI.Xaml.UIElement>),
+                typeof(System.Collections.ObjectModel.Collection<Microsoft.UI.Xaml.UIElement>),
+                typeof(WhisperUI.UserProfilesControl),
+                typeof(WhisperUI.VideoUpscalerPage),
+                typeof(WhisperUI.VoiceClonePage),
+                typeof(WhisperUI.VoiceMakerPage),
+                typeof(Microsoft.UI.Xaml.Controls.WebView2),
+                typeof(WhisperUI.WebListModelOutput),
+                typeof(WhisperUI.WebListModelOutput),
+                typeof(WhisperUI.WebViewPage),
+                typeof(WhisperUI.WideListControl),
+                typeof(WhisperUI.BlurTemplate),
+                typeof(WhisperUI.YtDlpPage),
+                typeof(Microsoft.UI.Xaml.Controls.TreeViewNode),
+                typeof(System.Collections.Generic.IList<Microsoft.UI.Xaml.Controls.TreeViewNode>)
             };
         }
 
@@ -1071,358 +1071,358 @@ namespace WhisperUI.Platform_XamlTypeInfo {
             return -1;
         }
 
-        private object Activate_0_XamlControlsResources() { return new global::Microsoft.UI.Xaml.Controls.XamlControlsResources(); }
-        private object Activate_4_FuncConverter() { return new global::WhisperUI.FuncConverter(); }
-        private object Activate_6_AnimatedIcon() { return new global::Microsoft.UI.Xaml.Controls.AnimatedIcon(); }
-        private object Activate_12_ProgressBar() { return new global::Microsoft.UI.Xaml.Controls.ProgressBar(); }
-        private object Activate_15_SplitButton() { return new global::Microsoft.UI.Xaml.Controls.SplitButton(); }
-        private object Activate_19_TranslateExtension() { return new global::WhisperUI.TranslateExtension(); }
-        private object Activate_21_AppMakerPage() { return new global::WhisperUI.AppMakerPage(); }
-        private object Activate_24_BoolToBrushConverter() { return new global::WhisperUI.BoolToBrushConverter(); }
-        private object Activate_26_NPStatusBarControl() { return new global::WhisperUI.NPStatusBarControl(); }
-        private object Activate_27_Base64DecodeEncodePage() { return new global::WhisperUI.Base64DecodeEncodePage(); }
-        private object Activate_28_AsyncTextBlockControl() { return new global::WhisperUI.AsyncTextBlockControl(); }
-        private object Activate_29_ItemsRepeater() { return new global::Microsoft.UI.Xaml.Controls.ItemsRepeater(); }
-        private object Activate_35_StackLayout() { return new global::Microsoft.UI.Xaml.Controls.StackLayout(); }
-        private object Activate_36_VirtualizingLayout() { return new global::Microsoft.UI.Xaml.Controls.VirtualizingLayout(); }
-        private object Activate_41_ChatImageBubble2Control() { return new global::WhisperUI.ChatImageBubble2Control(); }
-        private object Activate_43_IDGroupDataTemplateSelector() { return new global::WhisperUI.IDGroupDataTemplateSelector(); }
-        private object Activate_46_ConversationStyleControl() { return new global::WhisperUI.ConversationStyleControl(); }
-        private object Activate_47_QuestionsPresetsControl() { return new global::WhisperUI.QuestionsPresetsControl(); }
-        private object Activate_48_Llama2LogoControl() { return new global::WhisperUI.Llama2LogoControl(); }
-        private object Activate_49_ProgressRing() { return new global::Microsoft.UI.Xaml.Controls.ProgressRing(); }
-        private object Activate_52_ChatLlamaPage() { return new global::WhisperUI.ChatLlamaPage(); }
-        private object Activate_53_ChatPage() { return new global::WhisperUI.ChatPage(); }
-        private object Activate_54_ChatBubbleControl() { return new global::WhisperUI.ChatBubbleControl(); }
-        private object Activate_55_RelativeProgressBar() { return new global::WhisperUI.RelativeProgressBar(); }
-        private object Activate_58_ChatPDFPage() { return new global::WhisperUI.ChatPDFPage(); }
-        private object Activate_59_GPTStatusBarControl() { return new global::WhisperUI.GPTStatusBarControl(); }
-        private object Activate_60_UniformGridLayout() { return new global::Microsoft.UI.Xaml.Controls.UniformGridLayout(); }
-        private object Activate_64_HeaderTile() { return new global::WhisperUI.HeaderTile(); }
-        private object Activate_65_InfoBadge() { return new global::Microsoft.UI.Xaml.Controls.InfoBadge(); }
-        private object Activate_67_HrefTile() { return new global::WhisperUI.HrefTile(); }
-        private object Activate_69_GPTModelsPage() { return new global::WhisperUI.GPTModelsPage(); }
-        private object Activate_70_NavigationCapsule() { return new global::dalnefen.Toolkit14.NavigationCapsule(); }
-        private object Activate_72_Collection() { return new global::System.Collections.ObjectModel.Collection<global::dalnefen.Toolkit14.MenuItem>(); }
-        private object Activate_73_MenuItem() { return new global::dalnefen.Toolkit14.MenuItem(); }
-        private object Activate_76_GPTShellPage() { return new global::WhisperUI.GPTShellPage(); }
-        private object Activate_78_ReportAIControl() { return new global::WhisperUI.ReportAIControl(); }
-        private object Activate_79_LLaVAChatPage() { return new global::WhisperUI.LLaVAChatPage(); }
-        private object Activate_80_ConvertCasePage() { return new global::WhisperUI.ConvertCasePage(); }
-        private object Activate_81_DLAddNewPage() { return new global::WhisperUI.DLAddNewPage(); }
-        private object Activate_82_IDGroupDataTemplateSelector() { return new global::WhisperUI.IDGroupDataTemplateSelector(); }
-        private object Activate_83_DLItemControl() { return new global::WhisperUI.DLItemControl(); }
-        private object Activate_85_DLHomePage() { return new global::WhisperUI.DLHomePage(); }
-        private object Activate_86_ProgressBarBits() { return new global::WhisperUI.ProgressBarBits(); }
-        private object Activate_87_ByteToColorConverter() { return new global::WhisperUI.ByteToColorConverter(); }
-        private object Activate_89_GlyphConverter() { return new global::WhisperUI.GlyphConverter(); }
-        private object Activate_90_DLItemFileControl() { return new global::WhisperUI.DLItemFileControl(); }
-        private object Activate_92_DLItemDetailPage() { return new global::WhisperUI.DLItemDetailPage(); }
-        private object Activate_93_DLItemsPage() { return new global::WhisperUI.DLItemsPage(); }
-        private object Activate_94_DLNewPage() { return new global::WhisperUI.DLNewPage(); }
-        private object Activate_95_DLSettingsPage() { return new global::WhisperUI.DLSettingsPage(); }
-        private object Activate_96_LogoLeftTopControl() { return new global::WhisperUI.LogoLeftTopControl(); }
-        private object Activate_97_DLStatusBarControl() { return new global::WhisperUI.DLStatusBarControl(); }
-        private object Activate_98_DLShellPage() { return new global::WhisperUI.DLShellPage(); }
-        private object Activate_99_ImageIcon() { return new global::Microsoft.UI.Xaml.Controls.ImageIcon(); }
-        private object Activate_101_FloatWindow() { return new global::WhisperUI.FloatWindow(); }
-        private object Activate_103_PodcastExplorePage() { return new global::WhisperUI.PodcastExplorePage(); }
-        private object Activate_104_FRPUIPage() { return new global::WhisperUI.FRPUIPage(); }
-        private object Activate_105_NotepadPage() { return new global::WhisperUI.NotepadPage(); }
-        private object Activate_106_NullToVisiblityConverter() { return new global::WhisperUI.NullToVisiblityConverter(); }
-        private object Activate_107_NullToBoolConverter() { return new global::WhisperUI.NullToBoolConverter(); }
-        private object Activate_108_PasswordConverter() { return new global::WhisperUI.PasswordConverter(); }
-        private object Activate_109_DeviceFamilyTrigger() { return new global::WhisperUI.DeviceFamilyTrigger(); }
-        private object Activate_111_PassMainPage() { return new global::WhisperUI.PassMainPage(); }
-        private object Activate_113_PinPage() { return new global::WhisperUI.PinPage(); }
-        private object Activate_114_TimeSpanTimeSpanDoubleValueConverter() { return new global::WhisperUI.TimeSpanTimeSpanDoubleValueConverter(); }
-        private object Activate_115_LogoModelControl() { return new global::WhisperUI.LogoModelControl(); }
-        private object Activate_116_BatchPhotoFacePage() { return new global::WhisperUI.BatchPhotoFacePage(); }
-        private object Activate_117_BatchPhotoPage() { return new global::WhisperUI.BatchPhotoPage(); }
-        private object Activate_118_FaceClonePage() { return new global::WhisperUI.FaceClonePage(); }
-        private object Activate_119_FaceFusionPage() { return new global::WhisperUI.FaceFusionPage(); }
-        private object Activate_120_FaceFusionWebPage() { return new global::WhisperUI.FaceFusionWebPage(); }
-        private object Activate_121_LogoLeftTopLargeControl() { return new global::WhisperUI.LogoLeftTopLargeControl(); }
-        private object Activate_122_FaceSwapPage() { return new global::WhisperUI.FaceSwapPage(); }
-        private object Activate_123_ChatImageBubbleControl() { return new global::WhisperUI.ChatImageBubbleControl(); }
-        private object Activate_124_PhotoMakerPage() { return new global::WhisperUI.PhotoMakerPage(); }
-        private object Activate_125_VideoMakerPage() { return new global::WhisperUI.VideoMakerPage(); }
-        private object Activate_126_Expander() { return new global::Microsoft.UI.Xaml.Controls.Expander(); }
-        private object Activate_129_ModelStyleControl() { return new global::WhisperUI.ModelStyleControl(); }
-        private object Activate_130_FasterWhisperPage() { return new global::WhisperUI.FasterWhisperPage(); }
-        private object Activate_131_NssmControl() { return new global::WhisperUI.NssmControl(); }
-        private object Activate_132_TimeSpanToDoubleConverter() { return new global::WhisperUI.TimeSpanToDoubleConverter(); }
-        private object Activate_133_FloatToDoubleConverter() { return new global::WhisperUI.FloatToDoubleConverter(); }
-        private object Activate_134_VideoPlayerPage() { return new global::WhisperUI.VideoPlayerPage(); }
-        private object Activate_135_MainWindow() { return new global::WhisperUI.MainWindow(); }
-        private object Activate_138_YoutubePage() { return new global::WhisperUI.YoutubePage(); }
-        private object Activate_139_BuyProControl() { return new global::WhisperUI.BuyProControl(); }
-        private object Activate_140_CodeEditorControl() { return new global::WhisperUI.CodeEditorControl(); }
-        private object Activate_142_HomePageHeaderImage() { return new global::WhisperUI.HomePageHeaderImage(); }
-        private object Activate_143_TaskbarIcon() { return new global::H.NotifyIcon.TaskbarIcon(); }
-        private object Activate_154_AddWordPage() { return new global::WhisperUI.AddWordPage(); }
-        private object Activate_155_RadioButtons() { return new global::Microsoft.UI.Xaml.Controls.RadioButtons(); }
-        private object Activate_157_AIOCRPage() { return new global::WhisperUI.AIOCRPage(); }
-        private object Activate_158_AIImageQnAPage() { return new global::WhisperUI.AIImageQnAPage(); }
-        private object Activate_159_AIFFmpegPage() { return new global::WhisperUI.AIFFmpegPage(); }
-        private object Activate_161_ViewModelBase() { return new global::dalnefen.Toolkit14.ViewModelBase(); }
-        private object Activate_163_HelloWorldPage() { return new global::WhisperUI.HelloWorldPage(); }
-        private object Activate_164_AIPowerShellPage() { return new global::WhisperUI.AIPowerShellPage(); }
-        private object Activate_165_AIAskTubePage() { return new global::WhisperUI.AIAskTubePage(); }
-        private object Activate_167_AIDOCXQnAPage() { return new global::WhisperUI.AIDOCXQnAPage(); }
-        private object Activate_170_AIXLSXQnAPage() { return new global::WhisperUI.AIXLSXQnAPage(); }
-        private object Activate_173_AIPPTXQnAPage() { return new global::WhisperUI.AIPPTXQnAPage(); }
-        private object Activate_176_AIPDFQnAPage() { return new global::WhisperUI.AIPDFQnAPage(); }
-        private object Activate_179_AITextTranslatorPage() { return new global::WhisperUI.AITextTranslatorPage(); }
-        private object Activate_180_AIPDFGeneratorPage() { return new global::WhisperUI.AIPDFGeneratorPage(); }
-        private object Activate_181_AIDOCXGeneratorPage() { return new global::WhisperUI.AIDOCXGeneratorPage(); }
-        private object Activate_182_AIXLSXGeneratorPage() { return new global::WhisperUI.AIXLSXGeneratorPage(); }
-        private object Activate_183_AIPPTXGeneratorPage() { return new global::WhisperUI.AIPPTXGeneratorPage(); }
-        private object Activate_185_AICurrencyPage() { return new global::WhisperUI.AICurrencyPage(); }
-        private object Activate_186_CurrencySelectionDialog() { return new global::WhisperUI.CurrencySelectionDialog(); }
-        private object Activate_189_AppSelectionPage() { return new global::WhisperUI.AppSelectionPage(); }
-        private object Activate_190_Aria2NgPage() { return new global::WhisperUI.Aria2NgPage(); }
-        private object Activate_191_TimelineBlocksControl() { return new global::WhisperUI.TimelineBlocksControl(); }
-        private object Activate_193_Collection() { return new global::System.Collections.ObjectModel.Collection<global::WhisperUI.TTSMessageBlock>(); }
-        private object Activate_194_TTSMessageBlock() { return new global::WhisperUI.TTSMessageBlock(); }
-        private object Activate_201_ChatTTSPage() { return new global::WhisperUI.ChatTTSPage(); }
-        private object Activate_202_SmallHeaderTile() { return new global::WhisperUI.SmallHeaderTile(); }
-        private object Activate_203_DictationPage() { return new global::WhisperUI.DictationPage(); }
-        private object Activate_204_EditorPage() { return new global::WhisperUI.EditorPage(); }
-        private object Activate_205_FasterSpeakerPage() { return new global::WhisperUI.FasterSpeakerPage(); }
-        private object Activate_206_FasterTTSPage() { return new global::WhisperUI.FasterTTSPage(); }
-        private object Activate_207_HeicConversionPage() { return new global::WhisperUI.HeicConversionPage(); }
-        private object Activate_208_HeicHomePage() { return new global::WhisperUI.HeicHomePage(); }
-        private object Activate_209_HeicShellPage() { return new global::WhisperUI.Toolkit14.HeicShellPage(); }
-        private object Activate_210_MessageBarControl() { return new global::WhisperUI.MessageBarControl(); }
-        private object Activate_211_HTTPPage() { return new global::WhisperUI.HTTPPage(); }
-        private object Activate_212_ImageUpscalerPage() { return new global::WhisperUI.ImageUpscalerPage(); }
-        private object Activate_213_ImagineItPage() { return new global::WhisperUI.ImagineItPage(); }
-        private object Activate_214_AITinyBananaPage() { return new global::WhisperUI.AITinyBananaPage(); }
-        private object Activate_215_AIPhotoOpsPage() { return new global::WhisperUI.AIPhotoOpsPage(); }
-        private object Activate_216_SQLDatabaseExporterPage() { return new global::WhisperUI.SQLDatabaseExporterPage(); }
-        private object Activate_217_EmailExporterPage() { return new global::WhisperUI.EmailExporterPage(); }
-        private object Activate_218_EmailConnectionSettingsDialog() { return new global::WhisperUI.EmailConnectionSettingsDialog(); }
-        private object Activate_219_AISQLQueryBuilderPage() { return new global::WhisperUI.AISQLQueryBuilderPage(); }
-        private object Activate_220_SQLConnectionSettingsDialog() { return new global::WhisperUI.SQLConnectionSettingsDialog(); }
-        private object Activate_221_ImmerseWindow() { return new global::WhisperUI.ImmerseWindow(); }
-        private object Activate_222_BooleanToVisiblityConverter() { return new global::WhisperUI.BooleanToVisiblityConverter(); }
-        private object Activate_223_BoolToBrushIWConverter() { return new global::WhisperUI.BoolToBrushIWConverter(); }
-        private object Activate_224_BoolReverveConverter() { return new global::WhisperUI.BoolReverveConverter(); }
-        private object Activate_225_PositiveConverter() { return new global::WhisperUI.PositiveConverter(); }
-        private object Activate_226_CountListConverter() { return new global::WhisperUI.CountListConverter(); }
-        private object Activate_227_ExampleConverter() { return new global::WhisperUI.ExampleConverter(); }
-        private object Activate_228_ColorConverter() { return new global::WhisperUI.ColorConverter(); }
-        private object Activate_229_NullToVisiblityXConverter() { return new global::WhisperUI.NullToVisiblityXConverter(); }
-        private object Activate_230_OneStringToVisiblityConverter() { return new global::WhisperUI.OneStringToVisiblityConverter(); }
-        private object Activate_231_IWMainPage() { return new global::WhisperUI.IWMainPage(); }
-        private object Activate_234_LearningPage() { return new global::WhisperUI.LearningPage(); }
-        private object Activate_235_ListItemSelectorControl() { return new global::WhisperUI.SelectorControl.ListItemSelectorControl(); }
-        private object Activate_237_LiveDictationPage() { return new global::WhisperUI.LiveDictationPage(); }
-        private object Activate_238_LiveHomePage() { return new global::WhisperUI.LiveHomePage(); }
-        private object Activate_239_MagnetIOPage() { return new global::WhisperUI.MagnetIOPage(); }
-        private object Activate_240_LogoControl() { return new global::WhisperUI.LogoControl(); }
-        private object Activate_241_FuncConverter() { return new global::WhisperUI.FuncConverter(); }
-        private object Activate_242_GenericJSON2Control() { return new global::WhisperUI.GenericJSON2Control(); }
-        private object Activate_247_GenericJSONControl() { return new global::WhisperUI.GenericJSONControl(); }
-        private object Activate_248_MediaSessionControl() { return new global::WhisperUI.MediaSessionControl(); }
-        private object Activate_250_ParallaxGallery() { return new global::WhisperUI.ParallaxGallery(); }
-        private object Activate_253_SampleControl() { return new global::WhisperUI.SampleControl(); }
-        private object Activate_271_SettingsGridViewController() { return new global::GridViewController.SettingsGridViewController(); }
-        private object Activate_278_SettingsViewController() { return new global::WhisperUI.SettingsViewController(); }
-        private object Activate_280_ScaleConverter() { return new global::WhisperUI.ScaleConverter(); }
-        private object Activate_281_SelectedTextColorConverter() { return new global::WhisperUI.SelectedTextColorConverter(); }
-        private object Activate_282_TabViewControl() { return new global::WhisperUI.TabViewControl(); }
-        private object Activate_284_Collection() { return new global::System.Collections.ObjectModel.Collection<global::ParallaxGalleryControl.TabViewItem>(); }
-        private object Activate_285_TabViewItem() { return new global::ParallaxGalleryControl.TabViewItem(); }
-        private object Activate_291_BlankPage() { return new global::WhisperUI.BlankPage(); }
-        private object Activate_292_BlurSheetControl() { return new global::MoviesFinder.BlurSheetControl(); }
-        private object Activate_294_Collection() { return new global::System.Collections.ObjectModel.Collection<global::MoviesFinder.SelectionItem>(); }
-        private object Activate_295_SelectionItem() { return new global::MoviesFinder.SelectionItem(); }
-        private object Activate_297_CastingControl() { return new global::WhisperUI.CastingControl(); }
-        private object Activate_299_ContinueControl() { return new global::WhisperUI.ContinueControl(); }
-        private object Activate_303_TeachingTip() { return new global::Microsoft.UI.Xaml.Controls.TeachingTip(); }
-        private object Activate_313_MovieBasicToRatingsConverter() { return new global::WhisperUI.MovieBasicToRatingsConverter(); }
-        private object Activate_314_CoverControl() { return new global::MoviesFinder.CoverControl(); }
-        private object Activate_317_CoverPicControl() { return new global::WhisperUI.CoverPicControl(); }
-        private object Activate_318_CoverProductionControl() { return new global::WhisperUI.CoverProductionControl(); }
-        private object Activate_320_DialogControl() { return new global::WhisperUI.DialogControl(); }
-        private object Activate_321_DocumentPage() { return new global::WhisperUI.DocumentPage(); }
-        private object Activate_326_DroidRootPage() { return new global::WhisperUI.DroidRootPage(); }
-        private object Activate_327_DropdownControl() { return new global::WhisperUI.DropdownControl(); }
-        private object Activate_328_ProgressRingControl() { return new global::WhisperUI.ProgressRingControl(); }
-        private object Activate_329_EditProfilesPage() { return new global::WhisperUI.EditProfilesPage(); }
-        private object Activate_330_EpisodeControl() { return new global::WhisperUI.EpisodeControl(); }
-        private object Activate_332_ExploreAvatarPage() { return new global::WhisperUI.ExploreAvatarPage(); }
-        private object Activate_333_ExploreByTypeControl() { return new global::WhisperUI.ExploreByTypeControl(); }
-        private object Activate_334_FlipPictureControl() { return new global::WhisperUI.FlipPictureControl(); }
-        private object Activate_335_GenreControl() { return new global::WhisperUI.GenreControl(); }
-        private object Activate_336_IdValue() { return new global::WhisperUI.IdValue(); }
-        private object Activate_340_PlaylistSpotlight() { return new global::WhisperUI.PlaylistSpotlight(); }
-        private object Activate_341_HeaderdHListControl() { return new global::WhisperUI.HeaderdHListControl(); }
-        private object Activate_347_Collection() { return new global::System.Collections.ObjectModel.Collection<global::MoviesFinder.IItem>(); }
-        private object Activate_349_AssistantMaxChatPage() { return new global::WhisperUI.AssistantMaxChatPage(); }
-        private object Activate_350_Llama2ChatPage() { return new global::WhisperUI.Llama2ChatPage(); }
-        private object Activate_351_LoginPage() { return new global::WhisperUI.LoginPage(); }
-        private object Activate_352_LogoToolControl() { return new global::WhisperUI.LogoToolControl(); }
-        private object Activate_353_MediaInfoPagePage() { return new global::WhisperUI.MediaInfoPagePage(); }
-        private object Activate_354_MediaInfoSrtPage() { return new global::WhisperUI.MediaInfoSrtPage(); }
-        private object Activate_355_MediaPlayerFFControl() { return new global::WhisperUI.MediaPlayerFFControl(); }
-        private object Activate_356_MegaZoomPage() { return new global::WhisperUI.MegaZoomPage(); }
-        private object Activate_357_MembershipControl() { return new global::WhisperUI.MembershipControl(); }
-        private object Activate_359_MessageBarPage() { return new global::WhisperUI.MessageBarPage(); }
-        private object Activate_360_ModelsPage() { return new global::WhisperUI.ModelsPage(); }
-        private object Activate_361_NullToVisiblityConverter() { return new global::WhisperUI.NullToVisiblityConverter(); }
-        private object Activate_362_IMDbMetaStringToTextBlockConverter() { return new global::WhisperUI.IMDbMetaStringToTextBlockConverter(); }
-        private object Activate_363_IMDbToRatingsConverter() { return new global::WhisperUI.IMDbToRatingsConverter(); }
-        private object Activate_364_SplitToLinesConverter() { return new global::WhisperUI.SplitToLinesConverter(); }
-        private object Activate_365_BoolToGlyphConverter() { return new global::WhisperUI.BoolToGlyphConverter(); }
-        private object Activate_366_MovieSpecControl() { return new global::WhisperUI.MovieSpecControl(); }
-        private object Activate_368_MovieDetailPage() { return new global::WhisperUI.MovieDetailPage(); }
-        private object Activate_370_Collection() { return new global::System.Collections.ObjectModel.Collection<global::dalnefen.ScorpioPlayer.Core.IMDb.Crew>(); }
-        private object Activate_371_Crew() { return new global::dalnefen.ScorpioPlayer.Core.IMDb.Crew(); }
-        private object Activate_374_MultiplePickerControl() { return new global::WhisperUI.MultiplePickerControl(); }
-        private object Activate_375_NetworkPage() { return new global::WhisperUI.NetworkPage(); }
-        private object Activate_378_NewProjectControl() { return new global::WhisperUI.NewProjectControl(); }
-        private object Activate_379_NoDataControl() { return new global::WhisperUI.NoDataControl(); }
-        private object Activate_380_PathsControl() { return new global::WhisperUI.PathsControl(); }
-        private object Activate_381_PDFConvertDialog() { return new global::WhisperUI.PDFConvertDialog(); }
-        private object Activate_384_PDFHomePage() { return new global::WhisperUI.PDFHomePage(); }
-        private object Activate_385_PersonPage() { return new global::WhisperUI.PersonPage(); }
-        private object Activate_386_PhoneStorageControl() { return new global::WhisperUI.PhoneStorageControl(); }
-        private object Activate_388_PlaylistSwitherControl() { return new global::WhisperUI.PlaylistSwitherControl(); }
-        private object Activate_392_ProfileEditPage() { return new global::WhisperUI.ProfileEditPage(); }
-        private object Activate_393_QuestionsPresetTile() { return new global::WhisperUI.QuestionsPresetTile(); }
-        private object Activate_394_RAGReferencesControl() { return new global::WhisperUI.RAGReferencesControl(); }
-        private object Activate_400_AcrylicBrush() { return new global::Microsoft.UI.Xaml.Media.AcrylicBrush(); }
-        private object Activate_403_RootPage() { return new global::WhisperUI.RootPage(); }
-        private object Activate_404_SettingsPage() { return new global::WhisperUI.SettingsPage(); }
-        private object Activate_405_SettingsSMSPage() { return new global::WhisperUI.SettingsSMSPage(); }
-        private object Activate_406_ShellIWPage() { return new global::WhisperUI.ShellIWPage(); }
-        private object Activate_407_ShellMainPage() { return new global::WhisperUI.ShellMainPage(); }
-        private object Activate_408_ShellPage() { return new global::WhisperUI.ShellPage(); }
-        private object Activate_409_NavigationView() { return new global::Microsoft.UI.Xaml.Controls.NavigationView(); }
-        private object Activate_419_NavigationViewItem() { return new global::Microsoft.UI.Xaml.Controls.NavigationViewItem(); }
-        private object Activate_421_ShellPSPage() { return new global::WhisperUI.ShellPSPage(); }
-        private object Activate_422_SkeletonHomeControl() { return new global::WhisperUI.SkeletonHomeControl(); }
-        private object Activate_423_SoftDeckButtonControl() { return new global::WhisperUI.SoftDeckButtonControl(); }
-        private object Activate_424_SoftDeckIconPickerControl() { return new global::WhisperUI.SoftDeckIconPickerControl(); }
-        private object Activate_425_DropDownButton() { return new global::Microsoft.UI.Xaml.Controls.DropDownButton(); }
-        private object Activate_426_ColorPicker() { return new global::Microsoft.UI.Xaml.Controls.ColorPicker(); }
-        private object Activate_430_SoftDeckPage() { return new global::WhisperUI.SoftDeckPage(); }
-        private object Activate_431_SoftDeckPluginCloseControl() { return new global::WhisperUI.SoftDeckPluginCloseControl(); }
-        private object Activate_432_SoftDeckPluginOpenControl() { return new global::WhisperUI.SoftDeckPluginOpenControl(); }
-        private object Activate_433_SoftDeckPluginPowershellControl() { return new global::WhisperUI.SoftDeckPluginPowershellControl(); }
-        private object Activate_434_SoftDeckPluginWebsiteControl() { return new global::WhisperUI.SoftDeckPluginWebsiteControl(); }
-        private object Activate_435_SpotlightControl() { return new global::WhisperUI.SpotlightControl(); }
-        private object Activate_436_StableDiffusionPage() { return new global::WhisperUI.StableDiffusionPage(); }
-        private object Activate_437_SubhubPage() { return new global::WhisperUI.SubhubPage(); }
-        private object Activate_438_SubscriptionPage() { return new global::WhisperUI.SubscriptionPage(); }
-        private object Activate_439_SubtitleGeneratorPage() { return new global::WhisperUI.SubtitleGeneratorPage(); }
-        private object Activate_440_TCPIPPage() { return new global::WhisperUI.TCPIPPage(); }
-        private object Activate_441_TheContentDialog() { return new global::WhisperUI.TheContentDialog(); }
-        private object Activate_442_TimeSpanDouble() { return new global::WhisperUI.TimeSpanDouble(); }
-        private object Activate_443_TimeSpanTick() { return new global::WhisperUI.TimeSpanTick(); }
-        private object Activate_444_ZStackLayout() { return new global::WhisperUI.ZStackLayout(); }
-        private object Activate_445_NonVirtualizingLayout() { return new global::Microsoft.UI.Xaml.Controls.NonVirtualizingLayout(); }
-        private object Activate_446_TranscribePage() { return new global::WhisperUI.TranscribePage(); }
-        private object Activate_447_TranslateGPTPage() { return new global::WhisperUI.TranslateGPTPage(); }
-        private object Activate_448_TranslatePage() { return new global::WhisperUI.TranslatePage(); }
-        private object Activate_449_UTCNowPage() { return new global::WhisperUI.UTCNowPage(); }
-        private object Activate_450_DownloadStationForSynologyPage() { return new global::WhisperUI.DownloadStationForSynologyPage(); }
-        private object Activate_451_NumberBox() { return new global::Microsoft.UI.Xaml.Controls.NumberBox(); }
-        private object Activate_457_TSQLFormatterPage() { return new global::WhisperUI.TSQLFormatterPage(); }
-        private object Activate_459_TranslateProPage() { return new global::WhisperUI.TranslateProPage(); }
-        private object Activate_460_TTSBlockControl() { return new global::WhisperUI.TTSBlockControl(); }
-        private object Activate_461_TTSCreateVoiceControl() { return new global::WhisperUI.TTSCreateVoiceControl(); }
-        private object Activate_462_TTSHomePage() { return new global::WhisperUI.TTSHomePage(); }
-        private object Activate_463_TTSShellPage() { return new global::WhisperUI.TTSShellPage(); }
-        private object Activate_464_TTSSpeakerPage() { return new global::WhisperUI.TTSSpeakerPage(); }
-        private object Activate_465_TTSVoicePage() { return new global::WhisperUI.TTSVoicePage(); }
-        private object Activate_466_UINavigationPage() { return new global::WhisperUI.UINavigationPage(); }
-        private object Activate_467_UserPage() { return new global::WhisperUI.UserPage(); }
-        private object Activate_469_Collection() { return new global::System.Collections.ObjectModel.Collection<global::WhisperUI.UserPageMenu>(); }
-        private object Activate_470_UserPageMenu() { return new global::WhisperUI.UserPageMenu(); }
-        private object Activate_472_Collection() { return new global::System.Collections.ObjectModel.Collection<global::Microsoft.UI.Xaml.UIElement>(); }
-        private object Activate_473_UserProfilesControl() { return new global::WhisperUI.UserProfilesControl(); }
-        private object Activate_474_VideoUpscalerPage() { return new global::WhisperUI.VideoUpscalerPage(); }
-        private object Activate_475_VoiceClonePage() { return new global::WhisperUI.VoiceClonePage(); }
-        private object Activate_476_VoiceMakerPage() { return new global::WhisperUI.VoiceMakerPage(); }
-        private object Activate_477_WebView2() { return new global::Microsoft.UI.Xaml.Controls.WebView2(); }
-        private object Activate_480_WebViewPage() { return new global::WhisperUI.WebViewPage(); }
-        private object Activate_483_YtDlpPage() { return new global::WhisperUI.YtDlpPage(); }
-        private object Activate_484_TreeViewNode() { return new global::Microsoft.UI.Xaml.Controls.TreeViewNode(); }
+        private object Activate_0_XamlControlsResources() { return new Microsoft.UI.Xaml.Controls.XamlControlsResources(); }
+        private object Activate_4_FuncConverter() { return new WhisperUI.FuncConverter(); }
+        private object Activate_6_AnimatedIcon() { return new Microsoft.UI.Xaml.Controls.AnimatedIcon(); }
+        private object Activate_12_ProgressBar() { return new Microsoft.UI.Xaml.Controls.ProgressBar(); }
+        private object Activate_15_SplitButton() { return new Microsoft.UI.Xaml.Controls.SplitButton(); }
+        private object Activate_19_TranslateExtension() { return new WhisperUI.TranslateExtension(); }
+        private object Activate_21_AppMakerPage() { return new WhisperUI.AppMakerPage(); }
+        private object Activate_24_BoolToBrushConverter() { return new WhisperUI.BoolToBrushConverter(); }
+        private object Activate_26_NPStatusBarControl() { return new WhisperUI.NPStatusBarControl(); }
+        private object Activate_27_Base64DecodeEncodePage() { return new WhisperUI.Base64DecodeEncodePage(); }
+        private object Activate_28_AsyncTextBlockControl() { return new WhisperUI.AsyncTextBlockControl(); }
+        private object Activate_29_ItemsRepeater() { return new Microsoft.UI.Xaml.Controls.ItemsRepeater(); }
+        private object Activate_35_StackLayout() { return new Microsoft.UI.Xaml.Controls.StackLayout(); }
+        private object Activate_36_VirtualizingLayout() { return new Microsoft.UI.Xaml.Controls.VirtualizingLayout(); }
+        private object Activate_41_ChatImageBubble2Control() { return new WhisperUI.ChatImageBubble2Control(); }
+        private object Activate_43_IDGroupDataTemplateSelector() { return new WhisperUI.IDGroupDataTemplateSelector(); }
+        private object Activate_46_ConversationStyleControl() { return new WhisperUI.ConversationStyleControl(); }
+        private object Activate_47_QuestionsPresetsControl() { return new WhisperUI.QuestionsPresetsControl(); }
+        private object Activate_48_Llama2LogoControl() { return new WhisperUI.Llama2LogoControl(); }
+        private object Activate_49_ProgressRing() { return new Microsoft.UI.Xaml.Controls.ProgressRing(); }
+        private object Activate_52_ChatLlamaPage() { return new WhisperUI.ChatLlamaPage(); }
+        private object Activate_53_ChatPage() { return new WhisperUI.ChatPage(); }
+        private object Activate_54_ChatBubbleControl() { return new WhisperUI.ChatBubbleControl(); }
+        private object Activate_55_RelativeProgressBar() { return new WhisperUI.RelativeProgressBar(); }
+        private object Activate_58_ChatPDFPage() { return new WhisperUI.ChatPDFPage(); }
+        private object Activate_59_GPTStatusBarControl() { return new WhisperUI.GPTStatusBarControl(); }
+        private object Activate_60_UniformGridLayout() { return new Microsoft.UI.Xaml.Controls.UniformGridLayout(); }
+        private object Activate_64_HeaderTile() { return new WhisperUI.HeaderTile(); }
+        private object Activate_65_InfoBadge() { return new Microsoft.UI.Xaml.Controls.InfoBadge(); }
+        private object Activate_67_HrefTile() { return new WhisperUI.HrefTile(); }
+        private object Activate_69_GPTModelsPage() { return new WhisperUI.GPTModelsPage(); }
+        private object Activate_70_NavigationCapsule() { return new dalnefen.Toolkit14.NavigationCapsule(); }
+        private object Activate_72_Collection() { return new System.Collections.ObjectModel.Collection<dalnefen.Toolkit14.MenuItem>(); }
+        private object Activate_73_MenuItem() { return new dalnefen.Toolkit14.MenuItem(); }
+        private object Activate_76_GPTShellPage() { return new WhisperUI.GPTShellPage(); }
+        private object Activate_78_ReportAIControl() { return new WhisperUI.ReportAIControl(); }
+        private object Activate_79_LLaVAChatPage() { return new WhisperUI.LLaVAChatPage(); }
+        private object Activate_80_ConvertCasePage() { return new WhisperUI.ConvertCasePage(); }
+        private object Activate_81_DLAddNewPage() { return new WhisperUI.DLAddNewPage(); }
+        private object Activate_82_IDGroupDataTemplateSelector() { return new WhisperUI.IDGroupDataTemplateSelector(); }
+        private object Activate_83_DLItemControl() { return new WhisperUI.DLItemControl(); }
+        private object Activate_85_DLHomePage() { return new WhisperUI.DLHomePage(); }
+        private object Activate_86_ProgressBarBits() { return new WhisperUI.ProgressBarBits(); }
+        private object Activate_87_ByteToColorConverter() { return new WhisperUI.ByteToColorConverter(); }
+        private object Activate_89_GlyphConverter() { return new WhisperUI.GlyphConverter(); }
+        private object Activate_90_DLItemFileControl() { return new WhisperUI.DLItemFileControl(); }
+        private object Activate_92_DLItemDetailPage() { return new WhisperUI.DLItemDetailPage(); }
+        private object Activate_93_DLItemsPage() { return new WhisperUI.DLItemsPage(); }
+        private object Activate_94_DLNewPage() { return new WhisperUI.DLNewPage(); }
+        private object Activate_95_DLSettingsPage() { return new WhisperUI.DLSettingsPage(); }
+        private object Activate_96_LogoLeftTopControl() { return new WhisperUI.LogoLeftTopControl(); }
+        private object Activate_97_DLStatusBarControl() { return new WhisperUI.DLStatusBarControl(); }
+        private object Activate_98_DLShellPage() { return new WhisperUI.DLShellPage(); }
+        private object Activate_99_ImageIcon() { return new Microsoft.UI.Xaml.Controls.ImageIcon(); }
+        private object Activate_101_FloatWindow() { return new WhisperUI.FloatWindow(); }
+        private object Activate_103_PodcastExplorePage() { return new WhisperUI.PodcastExplorePage(); }
+        private object Activate_104_FRPUIPage() { return new WhisperUI.FRPUIPage(); }
+        private object Activate_105_NotepadPage() { return new WhisperUI.NotepadPage(); }
+        private object Activate_106_NullToVisiblityConverter() { return new WhisperUI.NullToVisiblityConverter(); }
+        private object Activate_107_NullToBoolConverter() { return new WhisperUI.NullToBoolConverter(); }
+        private object Activate_108_PasswordConverter() { return new WhisperUI.PasswordConverter(); }
+        private object Activate_109_DeviceFamilyTrigger() { return new WhisperUI.DeviceFamilyTrigger(); }
+        private object Activate_111_PassMainPage() { return new WhisperUI.PassMainPage(); }
+        private object Activate_113_PinPage() { return new WhisperUI.PinPage(); }
+        private object Activate_114_TimeSpanTimeSpanDoubleValueConverter() { return new WhisperUI.TimeSpanTimeSpanDoubleValueConverter(); }
+        private object Activate_115_LogoModelControl() { return new WhisperUI.LogoModelControl(); }
+        private object Activate_116_BatchPhotoFacePage() { return new WhisperUI.BatchPhotoFacePage(); }
+        private object Activate_117_BatchPhotoPage() { return new WhisperUI.BatchPhotoPage(); }
+        private object Activate_118_FaceClonePage() { return new WhisperUI.FaceClonePage(); }
+        private object Activate_119_FaceFusionPage() { return new WhisperUI.FaceFusionPage(); }
+        private object Activate_120_FaceFusionWebPage() { return new WhisperUI.FaceFusionWebPage(); }
+        private object Activate_121_LogoLeftTopLargeControl() { return new WhisperUI.LogoLeftTopLargeControl(); }
+        private object Activate_122_FaceSwapPage() { return new WhisperUI.FaceSwapPage(); }
+        private object Activate_123_ChatImageBubbleControl() { return new WhisperUI.ChatImageBubbleControl(); }
+        private object Activate_124_PhotoMakerPage() { return new WhisperUI.PhotoMakerPage(); }
+        private object Activate_125_VideoMakerPage() { return new WhisperUI.VideoMakerPage(); }
+        private object Activate_126_Expander() { return new Microsoft.UI.Xaml.Controls.Expander(); }
+        private object Activate_129_ModelStyleControl() { return new WhisperUI.ModelStyleControl(); }
+        private object Activate_130_FasterWhisperPage() { return new WhisperUI.FasterWhisperPage(); }
+        private object Activate_131_NssmControl() { return new WhisperUI.NssmControl(); }
+        private object Activate_132_TimeSpanToDoubleConverter() { return new WhisperUI.TimeSpanToDoubleConverter(); }
+        private object Activate_133_FloatToDoubleConverter() { return new WhisperUI.FloatToDoubleConverter(); }
+        private object Activate_134_VideoPlayerPage() { return new WhisperUI.VideoPlayerPage(); }
+        private object Activate_135_MainWindow() { return new WhisperUI.MainWindow(); }
+        private object Activate_138_YoutubePage() { return new WhisperUI.YoutubePage(); }
+        private object Activate_139_BuyProControl() { return new WhisperUI.BuyProControl(); }
+        private object Activate_140_CodeEditorControl() { return new WhisperUI.CodeEditorControl(); }
+        private object Activate_142_HomePageHeaderImage() { return new WhisperUI.HomePageHeaderImage(); }
+        private object Activate_143_TaskbarIcon() { return new H.NotifyIcon.TaskbarIcon(); }
+        private object Activate_154_AddWordPage() { return new WhisperUI.AddWordPage(); }
+        private object Activate_155_RadioButtons() { return new Microsoft.UI.Xaml.Controls.RadioButtons(); }
+        private object Activate_157_AIOCRPage() { return new WhisperUI.AIOCRPage(); }
+        private object Activate_158_AIImageQnAPage() { return new WhisperUI.AIImageQnAPage(); }
+        private object Activate_159_AIFFmpegPage() { return new WhisperUI.AIFFmpegPage(); }
+        private object Activate_161_ViewModelBase() { return new dalnefen.Toolkit14.ViewModelBase(); }
+        private object Activate_163_HelloWorldPage() { return new WhisperUI.HelloWorldPage(); }
+        private object Activate_164_AIPowerShellPage() { return new WhisperUI.AIPowerShellPage(); }
+        private object Activate_165_AIAskTubePage() { return new WhisperUI.AIAskTubePage(); }
+        private object Activate_167_AIDOCXQnAPage() { return new WhisperUI.AIDOCXQnAPage(); }
+        private object Activate_170_AIXLSXQnAPage() { return new WhisperUI.AIXLSXQnAPage(); }
+        private object Activate_173_AIPPTXQnAPage() { return new WhisperUI.AIPPTXQnAPage(); }
+        private object Activate_176_AIPDFQnAPage() { return new WhisperUI.AIPDFQnAPage(); }
+        private object Activate_179_AITextTranslatorPage() { return new WhisperUI.AITextTranslatorPage(); }
+        private object Activate_180_AIPDFGeneratorPage() { return new WhisperUI.AIPDFGeneratorPage(); }
+        private object Activate_181_AIDOCXGeneratorPage() { return new WhisperUI.AIDOCXGeneratorPage(); }
+        private object Activate_182_AIXLSXGeneratorPage() { return new WhisperUI.AIXLSXGeneratorPage(); }
+        private object Activate_183_AIPPTXGeneratorPage() { return new WhisperUI.AIPPTXGeneratorPage(); }
+        private object Activate_185_AICurrencyPage() { return new WhisperUI.AICurrencyPage(); }
+        private object Activate_186_CurrencySelectionDialog() { return new WhisperUI.CurrencySelectionDialog(); }
+        private object Activate_189_AppSelectionPage() { return new WhisperUI.AppSelectionPage(); }
+        private object Activate_190_Aria2NgPage() { return new WhisperUI.Aria2NgPage(); }
+        private object Activate_191_TimelineBlocksControl() { return new WhisperUI.TimelineBlocksControl(); }
+        private object Activate_193_Collection() { return new System.Collections.ObjectModel.Collection<WhisperUI.TTSMessageBlock>(); }
+        private object Activate_194_TTSMessageBlock() { return new WhisperUI.TTSMessageBlock(); }
+        private object Activate_201_ChatTTSPage() { return new WhisperUI.ChatTTSPage(); }
+        private object Activate_202_SmallHeaderTile() { return new WhisperUI.SmallHeaderTile(); }
+        private object Activate_203_DictationPage() { return new WhisperUI.DictationPage(); }
+        private object Activate_204_EditorPage() { return new WhisperUI.EditorPage(); }
+        private object Activate_205_FasterSpeakerPage() { return new WhisperUI.FasterSpeakerPage(); }
+        private object Activate_206_FasterTTSPage() { return new WhisperUI.FasterTTSPage(); }
+        private object Activate_207_HeicConversionPage() { return new WhisperUI.HeicConversionPage(); }
+        private object Activate_208_HeicHomePage() { return new WhisperUI.HeicHomePage(); }
+        private object Activate_209_HeicShellPage() { return new WhisperUI.Toolkit14.HeicShellPage(); }
+        private object Activate_210_MessageBarControl() { return new WhisperUI.MessageBarControl(); }
+        private object Activate_211_HTTPPage() { return new WhisperUI.HTTPPage(); }
+        private object Activate_212_ImageUpscalerPage() { return new WhisperUI.ImageUpscalerPage(); }
+        private object Activate_213_ImagineItPage() { return new WhisperUI.ImagineItPage(); }
+        private object Activate_214_AITinyBananaPage() { return new WhisperUI.AITinyBananaPage(); }
+        private object Activate_215_AIPhotoOpsPage() { return new WhisperUI.AIPhotoOpsPage(); }
+        private object Activate_216_SQLDatabaseExporterPage() { return new WhisperUI.SQLDatabaseExporterPage(); }
+        private object Activate_217_EmailExporterPage() { return new WhisperUI.EmailExporterPage(); }
+        private object Activate_218_EmailConnectionSettingsDialog() { return new WhisperUI.EmailConnectionSettingsDialog(); }
+        private object Activate_219_AISQLQueryBuilderPage() { return new WhisperUI.AISQLQueryBuilderPage(); }
+        private object Activate_220_SQLConnectionSettingsDialog() { return new WhisperUI.SQLConnectionSettingsDialog(); }
+        private object Activate_221_ImmerseWindow() { return new WhisperUI.ImmerseWindow(); }
+        private object Activate_222_BooleanToVisiblityConverter() { return new WhisperUI.BooleanToVisiblityConverter(); }
+        private object Activate_223_BoolToBrushIWConverter() { return new WhisperUI.BoolToBrushIWConverter(); }
+        private object Activate_224_BoolReverveConverter() { return new WhisperUI.BoolReverveConverter(); }
+        private object Activate_225_PositiveConverter() { return new WhisperUI.PositiveConverter(); }
+        private object Activate_226_CountListConverter() { return new WhisperUI.CountListConverter(); }
+        private object Activate_227_ExampleConverter() { return new WhisperUI.ExampleConverter(); }
+        private object Activate_228_ColorConverter() { return new WhisperUI.ColorConverter(); }
+        private object Activate_229_NullToVisiblityXConverter() { return new WhisperUI.NullToVisiblityXConverter(); }
+        private object Activate_230_OneStringToVisiblityConverter() { return new WhisperUI.OneStringToVisiblityConverter(); }
+        private object Activate_231_IWMainPage() { return new WhisperUI.IWMainPage(); }
+        private object Activate_234_LearningPage() { return new WhisperUI.LearningPage(); }
+        private object Activate_235_ListItemSelectorControl() { return new WhisperUI.SelectorControl.ListItemSelectorControl(); }
+        private object Activate_237_LiveDictationPage() { return new WhisperUI.LiveDictationPage(); }
+        private object Activate_238_LiveHomePage() { return new WhisperUI.LiveHomePage(); }
+        private object Activate_239_MagnetIOPage() { return new WhisperUI.MagnetIOPage(); }
+        private object Activate_240_LogoControl() { return new WhisperUI.LogoControl(); }
+        private object Activate_241_FuncConverter() { return new WhisperUI.FuncConverter(); }
+        private object Activate_242_GenericJSON2Control() { return new WhisperUI.GenericJSON2Control(); }
+        private object Activate_247_GenericJSONControl() { return new WhisperUI.GenericJSONControl(); }
+        private object Activate_248_MediaSessionControl() { return new WhisperUI.MediaSessionControl(); }
+        private object Activate_250_ParallaxGallery() { return new WhisperUI.ParallaxGallery(); }
+        private object Activate_253_SampleControl() { return new WhisperUI.SampleControl(); }
+        private object Activate_271_SettingsGridViewController() { return new GridViewController.SettingsGridViewController(); }
+        private object Activate_278_SettingsViewController() { return new WhisperUI.SettingsViewController(); }
+        private object Activate_280_ScaleConverter() { return new WhisperUI.ScaleConverter(); }
+        private object Activate_281_SelectedTextColorConverter() { return new WhisperUI.SelectedTextColorConverter(); }
+        private object Activate_282_TabViewControl() { return new WhisperUI.TabViewControl(); }
+        private object Activate_284_Collection() { return new System.Collections.ObjectModel.Collection<ParallaxGalleryControl.TabViewItem>(); }
+        private object Activate_285_TabViewItem() { return new ParallaxGalleryControl.TabViewItem(); }
+        private object Activate_291_BlankPage() { return new WhisperUI.BlankPage(); }
+        private object Activate_292_BlurSheetControl() { return new MoviesFinder.BlurSheetControl(); }
+        private object Activate_294_Collection() { return new System.Collections.ObjectModel.Collection<MoviesFinder.SelectionItem>(); }
+        private object Activate_295_SelectionItem() { return new MoviesFinder.SelectionItem(); }
+        private object Activate_297_CastingControl() { return new WhisperUI.CastingControl(); }
+        private object Activate_299_ContinueControl() { return new WhisperUI.ContinueControl(); }
+        private object Activate_303_TeachingTip() { return new Microsoft.UI.Xaml.Controls.TeachingTip(); }
+        private object Activate_313_MovieBasicToRatingsConverter() { return new WhisperUI.MovieBasicToRatingsConverter(); }
+        private object Activate_314_CoverControl() { return new MoviesFinder.CoverControl(); }
+        private object Activate_317_CoverPicControl() { return new WhisperUI.CoverPicControl(); }
+        private object Activate_318_CoverProductionControl() { return new WhisperUI.CoverProductionControl(); }
+        private object Activate_320_DialogControl() { return new WhisperUI.DialogControl(); }
+        private object Activate_321_DocumentPage() { return new WhisperUI.DocumentPage(); }
+        private object Activate_326_DroidRootPage() { return new WhisperUI.DroidRootPage(); }
+        private object Activate_327_DropdownControl() { return new WhisperUI.DropdownControl(); }
+        private object Activate_328_ProgressRingControl() { return new WhisperUI.ProgressRingControl(); }
+        private object Activate_329_EditProfilesPage() { return new WhisperUI.EditProfilesPage(); }
+        private object Activate_330_EpisodeControl() { return new WhisperUI.EpisodeControl(); }
+        private object Activate_332_ExploreAvatarPage() { return new WhisperUI.ExploreAvatarPage(); }
+        private object Activate_333_ExploreByTypeControl() { return new WhisperUI.ExploreByTypeControl(); }
+        private object Activate_334_FlipPictureControl() { return new WhisperUI.FlipPictureControl(); }
+        private object Activate_335_GenreControl() { return new WhisperUI.GenreControl(); }
+        private object Activate_336_IdValue() { return new WhisperUI.IdValue(); }
+        private object Activate_340_PlaylistSpotlight() { return new WhisperUI.PlaylistSpotlight(); }
+        private object Activate_341_HeaderdHListControl() { return new WhisperUI.HeaderdHListControl(); }
+        private object Activate_347_Collection() { return new System.Collections.ObjectModel.Collection<MoviesFinder.IItem>(); }
+        private object Activate_349_AssistantMaxChatPage() { return new WhisperUI.AssistantMaxChatPage(); }
+        private object Activate_350_Llama2ChatPage() { return new WhisperUI.Llama2ChatPage(); }
+        private object Activate_351_LoginPage() { return new WhisperUI.LoginPage(); }
+        private object Activate_352_LogoToolControl() { return new WhisperUI.LogoToolControl(); }
+        private object Activate_353_MediaInfoPagePage() { return new WhisperUI.MediaInfoPagePage(); }
+        private object Activate_354_MediaInfoSrtPage() { return new WhisperUI.MediaInfoSrtPage(); }
+        private object Activate_355_MediaPlayerFFControl() { return new WhisperUI.MediaPlayerFFControl(); }
+        private object Activate_356_MegaZoomPage() { return new WhisperUI.MegaZoomPage(); }
+        private object Activate_357_MembershipControl() { return new WhisperUI.MembershipControl(); }
+        private object Activate_359_MessageBarPage() { return new WhisperUI.MessageBarPage(); }
+        private object Activate_360_ModelsPage() { return new WhisperUI.ModelsPage(); }
+        private object Activate_361_NullToVisiblityConverter() { return new WhisperUI.NullToVisiblityConverter(); }
+        private object Activate_362_IMDbMetaStringToTextBlockConverter() { return new WhisperUI.IMDbMetaStringToTextBlockConverter(); }
+        private object Activate_363_IMDbToRatingsConverter() { return new WhisperUI.IMDbToRatingsConverter(); }
+        private object Activate_364_SplitToLinesConverter() { return new WhisperUI.SplitToLinesConverter(); }
+        private object Activate_365_BoolToGlyphConverter() { return new WhisperUI.BoolToGlyphConverter(); }
+        private object Activate_366_MovieSpecControl() { return new WhisperUI.MovieSpecControl(); }
+        private object Activate_368_MovieDetailPage() { return new WhisperUI.MovieDetailPage(); }
+        private object Activate_370_Collection() { return new System.Collections.ObjectModel.Collection<dalnefen.ScorpioPlayer.Core.IMDb.Crew>(); }
+        private object Activate_371_Crew() { return new dalnefen.ScorpioPlayer.Core.IMDb.Crew(); }
+        private object Activate_374_MultiplePickerControl() { return new WhisperUI.MultiplePickerControl(); }
+        private object Activate_375_NetworkPage() { return new WhisperUI.NetworkPage(); }
+        private object Activate_378_NewProjectControl() { return new WhisperUI.NewProjectControl(); }
+        private object Activate_379_NoDataControl() { return new WhisperUI.NoDataControl(); }
+        private object Activate_380_PathsControl() { return new WhisperUI.PathsControl(); }
+        private object Activate_381_PDFConvertDialog() { return new WhisperUI.PDFConvertDialog(); }
+        private object Activate_384_PDFHomePage() { return new WhisperUI.PDFHomePage(); }
+        private object Activate_385_PersonPage() { return new WhisperUI.PersonPage(); }
+        private object Activate_386_PhoneStorageControl() { return new WhisperUI.PhoneStorageControl(); }
+        private object Activate_388_PlaylistSwitherControl() { return new WhisperUI.PlaylistSwitherControl(); }
+        private object Activate_392_ProfileEditPage() { return new WhisperUI.ProfileEditPage(); }
+        private object Activate_393_QuestionsPresetTile() { return new WhisperUI.QuestionsPresetTile(); }
+        private object Activate_394_RAGReferencesControl() { return new WhisperUI.RAGReferencesControl(); }
+        private object Activate_400_AcrylicBrush() { return new Microsoft.UI.Xaml.Media.AcrylicBrush(); }
+        private object Activate_403_RootPage() { return new WhisperUI.RootPage(); }
+        private object Activate_404_SettingsPage() { return new WhisperUI.SettingsPage(); }
+        private object Activate_405_SettingsSMSPage() { return new WhisperUI.SettingsSMSPage(); }
+        private object Activate_406_ShellIWPage() { return new WhisperUI.ShellIWPage(); }
+        private object Activate_407_ShellMainPage() { return new WhisperUI.ShellMainPage(); }
+        private object Activate_408_ShellPage() { return new WhisperUI.ShellPage(); }
+        private object Activate_409_NavigationView() { return new Microsoft.UI.Xaml.Controls.NavigationView(); }
+        private object Activate_419_NavigationViewItem() { return new Microsoft.UI.Xaml.Controls.NavigationViewItem(); }
+        private object Activate_421_ShellPSPage() { return new WhisperUI.ShellPSPage(); }
+        private object Activate_422_SkeletonHomeControl() { return new WhisperUI.SkeletonHomeControl(); }
+        private object Activate_423_SoftDeckButtonControl() { return new WhisperUI.SoftDeckButtonControl(); }
+        private object Activate_424_SoftDeckIconPickerControl() { return new WhisperUI.SoftDeckIconPickerControl(); }
+        private object Activate_425_DropDownButton() { return new Microsoft.UI.Xaml.Controls.DropDownButton(); }
+        private object Activate_426_ColorPicker() { return new Microsoft.UI.Xaml.Controls.ColorPicker(); }
+        private object Activate_430_SoftDeckPage() { return new WhisperUI.SoftDeckPage(); }
+        private object Activate_431_SoftDeckPluginCloseControl() { return new WhisperUI.SoftDeckPluginCloseControl(); }
+        private object Activate_432_SoftDeckPluginOpenControl() { return new WhisperUI.SoftDeckPluginOpenControl(); }
+        private object Activate_433_SoftDeckPluginPowershellControl() { return new WhisperUI.SoftDeckPluginPowershellControl(); }
+        private object Activate_434_SoftDeckPluginWebsiteControl() { return new WhisperUI.SoftDeckPluginWebsiteControl(); }
+        private object Activate_435_SpotlightControl() { return new WhisperUI.SpotlightControl(); }
+        private object Activate_436_StableDiffusionPage() { return new WhisperUI.StableDiffusionPage(); }
+        private object Activate_437_SubhubPage() { return new WhisperUI.SubhubPage(); }
+        private object Activate_438_SubscriptionPage() { return new WhisperUI.SubscriptionPage(); }
+        private object Activate_439_SubtitleGeneratorPage() { return new WhisperUI.SubtitleGeneratorPage(); }
+        private object Activate_440_TCPIPPage() { return new WhisperUI.TCPIPPage(); }
+        private object Activate_441_TheContentDialog() { return new WhisperUI.TheContentDialog(); }
+        private object Activate_442_TimeSpanDouble() { return new WhisperUI.TimeSpanDouble(); }
+        private object Activate_443_TimeSpanTick() { return new WhisperUI.TimeSpanTick(); }
+        private object Activate_444_ZStackLayout() { return new WhisperUI.ZStackLayout(); }
+        private object Activate_445_NonVirtualizingLayout() { return new Microsoft.UI.Xaml.Controls.NonVirtualizingLayout(); }
+        private object Activate_446_TranscribePage() { return new WhisperUI.TranscribePage(); }
+        private object Activate_447_TranslateGPTPage() { return new WhisperUI.TranslateGPTPage(); }
+        private object Activate_448_TranslatePage() { return new WhisperUI.TranslatePage(); }
+        private object Activate_449_UTCNowPage() { return new WhisperUI.UTCNowPage(); }
+        private object Activate_450_DownloadStationForSynologyPage() { return new WhisperUI.DownloadStationForSynologyPage(); }
+        private object Activate_451_NumberBox() { return new Microsoft.UI.Xaml.Controls.NumberBox(); }
+        private object Activate_457_TSQLFormatterPage() { return new WhisperUI.TSQLFormatterPage(); }
+        private object Activate_459_TranslateProPage() { return new WhisperUI.TranslateProPage(); }
+        private object Activate_460_TTSBlockControl() { return new WhisperUI.TTSBlockControl(); }
+        private object Activate_461_TTSCreateVoiceControl() { return new WhisperUI.TTSCreateVoiceControl(); }
+        private object Activate_462_TTSHomePage() { return new WhisperUI.TTSHomePage(); }
+        private object Activate_463_TTSShellPage() { return new WhisperUI.TTSShellPage(); }
+        private object Activate_464_TTSSpeakerPage() { return new WhisperUI.TTSSpeakerPage(); }
+        private object Activate_465_TTSVoicePage() { return new WhisperUI.TTSVoicePage(); }
+        private object Activate_466_UINavigationPage() { return new WhisperUI.UINavigationPage(); }
+        private object Activate_467_UserPage() { return new WhisperUI.UserPage(); }
+        private object Activate_469_Collection() { return new System.Collections.ObjectModel.Collection<WhisperUI.UserPageMenu>(); }
+        private object Activate_470_UserPageMenu() { return new WhisperUI.UserPageMenu(); }
+        private object Activate_472_Collection() { return new System.Collections.ObjectModel.Collection<Microsoft.UI.Xaml.UIElement>(); }
+        private object Activate_473_UserProfilesControl() { return new WhisperUI.UserProfilesControl(); }
+        private object Activate_474_VideoUpscalerPage() { return new WhisperUI.VideoUpscalerPage(); }
+        private object Activate_475_VoiceClonePage() { return new WhisperUI.VoiceClonePage(); }
+        private object Activate_476_VoiceMakerPage() { return new WhisperUI.VoiceMakerPage(); }
+        private object Activate_477_WebView2() { return new Microsoft.UI.Xaml.Controls.WebView2(); }
+        private object Activate_480_WebViewPage() { return new WhisperUI.WebViewPage(); }
+        private object Activate_483_YtDlpPage() { return new WhisperUI.YtDlpPage(); }
+        private object Activate_484_TreeViewNode() { return new Microsoft.UI.Xaml.Controls.TreeViewNode(); }
         private void MapAdd_0_XamlControlsResources(object instance, object key, object item) {
-            ((global::System.Collections.Generic.IDictionary<object, object>)instance).Add(key, item);
+            ((System.Collections.Generic.IDictionary<object, object>)instance).Add(key, item);
         }
         private void VectorAdd_71_ObservableCollection(object instance, object item) {
-            ((global::System.Collections.Generic.ICollection<global::dalnefen.Toolkit14.MenuItem>)instance).Add((global::dalnefen.Toolkit14.MenuItem)item);
+            ((System.Collections.Generic.ICollection<dalnefen.Toolkit14.MenuItem>)instance).Add((dalnefen.Toolkit14.MenuItem)item);
         }
         private void VectorAdd_72_Collection(object instance, object item) {
-            ((global::System.Collections.Generic.ICollection<global::dalnefen.Toolkit14.MenuItem>)instance).Add((global::dalnefen.Toolkit14.MenuItem)item);
+            ((System.Collections.Generic.ICollection<dalnefen.Toolkit14.MenuItem>)instance).Add((dalnefen.Toolkit14.MenuItem)item);
         }
         private void VectorAdd_156_IList(object instance, object item) {
-            ((global::System.Collections.Generic.ICollection<object>)instance).Add((object)item);
+            ((System.Collections.Generic.ICollection<object>)instance).Add((object)item);
         }
         private void VectorAdd_192_ObservableCollection(object instance, object item) {
-            ((global::System.Collections.Generic.ICollection<global::WhisperUI.TTSMessageBlock>)instance).Add((global::WhisperUI.TTSMessageBlock)item);
+            ((System.Collections.Generic.ICollection<WhisperUI.TTSMessageBlock>)instance).Add((WhisperUI.TTSMessageBlock)item);
         }
         private void VectorAdd_193_Collection(object instance, object item) {
-            ((global::System.Collections.Generic.ICollection<global::WhisperUI.TTSMessageBlock>)instance).Add((global::WhisperUI.TTSMessageBlock)item);
+            ((System.Collections.Generic.ICollection<WhisperUI.TTSMessageBlock>)instance).Add((WhisperUI.TTSMessageBlock)item);
         }
         private void MapAdd_243_JObject(object instance, object key, object item) {
-            ((global::Newtonsoft.Json.Linq.JObject)instance).Add((string)key, (global::Newtonsoft.Json.Linq.JToken)item);
+            ((Newtonsoft.Json.Linq.JObject)instance).Add((string)key, (Newtonsoft.Json.Linq.JToken)item);
         }
         private void VectorAdd_244_JContainer(object instance, object item) {
-            ((global::Newtonsoft.Json.Linq.JContainer)instance).Add((object)item);
+            ((Newtonsoft.Json.Linq.JContainer)instance).Add((object)item);
         }
         private void VectorAdd_265_List(object instance, object item) {
-            ((global::System.Collections.Generic.ICollection<string>)instance).Add((string)item);
+            ((System.Collections.Generic.ICollection<string>)instance).Add((string)item);
         }
         private void MapAdd_270_Dictionary(object instance, object key, object item) {
-            ((global::System.Collections.Generic.Dictionary<string, global::Microsoft.CognitiveServices.Speech.Internal.SpxAudioDataRange>)instance).Add((string)key, (global::Microsoft.CognitiveServices.Speech.Internal.SpxAudioDataRange)item);
+            ((System.Collections.Generic.Dictionary<string, Microsoft.CognitiveServices.Speech.Internal.SpxAudioDataRange>)instance).Add((string)key, (Microsoft.CognitiveServices.Speech.Internal.SpxAudioDataRange)item);
         }
         private void VectorAdd_283_ObservableCollection(object instance, object item) {
-            ((global::System.Collections.Generic.ICollection<global::ParallaxGalleryControl.TabViewItem>)instance).Add((global::ParallaxGalleryControl.TabViewItem)item);
+            ((System.Collections.Generic.ICollection<ParallaxGalleryControl.TabViewItem>)instance).Add((ParallaxGalleryControl.TabViewItem)item);
         }
         private void VectorAdd_284_Collection(object instance, object item) {
-            ((global::System.Collections.Generic.ICollection<global::ParallaxGalleryControl.TabViewItem>)instance).Add((global::ParallaxGalleryControl.TabViewItem)item);
+            ((System.Collections.Generic.ICollection<ParallaxGalleryControl.TabViewItem>)instance).Add((ParallaxGalleryControl.TabViewItem)item);
         }
         private void VectorAdd_293_ObservableCollection(object instance, object item) {
-            ((global::System.Collections.Generic.ICollection<global::MoviesFinder.SelectionItem>)instance).Add((global::MoviesFinder.SelectionItem)item);
+            ((System.Collections.Generic.ICollection<MoviesFinder.SelectionItem>)instance).Add((MoviesFinder.SelectionItem)item);
         }
         private void VectorAdd_294_Collection(object instance, object item) {
-            ((global::System.Collections.Generic.ICollection<global::MoviesFinder.SelectionItem>)instance).Add((global::MoviesFinder.SelectionItem)item);
+            ((System.Collections.Generic.ICollection<MoviesFinder.SelectionItem>)instance).Add((MoviesFinder.SelectionItem)item);
         }
         private void VectorAdd_346_ObservableCollection(object instance, object item) {
-            ((global::System.Collections.Generic.ICollection<global::MoviesFinder.IItem>)instance).Add((global::MoviesFinder.IItem)item);
+            ((System.Collections.Generic.ICollection<MoviesFinder.IItem>)instance).Add((MoviesFinder.IItem)item);
         }
         private void VectorAdd_347_Collection(object instance, object item) {
-            ((global::System.Collections.Generic.ICollection<global::MoviesFinder.IItem>)instance).Add((global::MoviesFinder.IItem)item);
+            ((System.Collections.Generic.ICollection<MoviesFinder.IItem>)instance).Add((MoviesFinder.IItem)item);
         }
         private void VectorAdd_369_ObservableCollection(object instance, object item) {
-            ((global::System.Collections.Generic.ICollection<global::dalnefen.ScorpioPlayer.Core.IMDb.Crew>)instance).Add((global::dalnefen.ScorpioPlayer.Core.IMDb.Crew)item);
+            ((System.Collections.Generic.ICollection<dalnefen.ScorpioPlayer.Core.IMDb.Crew>)instance).Add((dalnefen.ScorpioPlayer.Core.IMDb.Crew)item);
         }
         private void VectorAdd_370_Collection(object instance, object item) {
-            ((global::System.Collections.Generic.ICollection<global::dalnefen.ScorpioPlayer.Core.IMDb.Crew>)instance).Add((global::dalnefen.ScorpioPlayer.Core.IMDb.Crew)item);
+            ((System.Collections.Generic.ICollection<dalnefen.ScorpioPlayer.Core.IMDb.Crew>)instance).Add((dalnefen.ScorpioPlayer.Core.IMDb.Crew)item);
         }
         private void VectorAdd_395_List(object instance, object item) {
-            ((global::System.Collections.Generic.ICollection<global::WhisperUI.RAGReference>)instance).Add((global::WhisperUI.RAGReference)item);
+            ((System.Collections.Generic.ICollection<WhisperUI.RAGReference>)instance).Add((WhisperUI.RAGReference)item);
         }
         private void VectorAdd_468_ObservableCollection(object instance, object item) {
-            ((global::System.Collections.Generic.ICollection<global::WhisperUI.UserPageMenu>)instance).Add((global::WhisperUI.UserPageMenu)item);
+            ((System.Collections.Generic.ICollection<WhisperUI.UserPageMenu>)instance).Add((WhisperUI.UserPageMenu)item);
         }
         private void VectorAdd_469_Collection(object instance, object item) {
-            ((global::System.Collections.Generic.ICollection<global::WhisperUI.UserPageMenu>)instance).Add((global::WhisperUI.UserPageMenu)item);
+            ((System.Collections.Generic.ICollection<WhisperUI.UserPageMenu>)instance).Add((WhisperUI.UserPageMenu)item);
         }
         private void VectorAdd_471_ObservableCollection(object instance, object item) {
-            ((global::System.Collections.Generic.ICollection<global::Microsoft.UI.Xaml.UIElement>)instance).Add((global::Microsoft.UI.Xaml.UIElement)item);
+            ((System.Collections.Generic.ICollection<Microsoft.UI.Xaml.UIElement>)instance).Add((Microsoft.UI.Xaml.UIElement)item);
         }
         private void VectorAdd_472_Collection(object instance, object item) {
-            ((global::System.Collections.Generic.ICollection<global::Microsoft.UI.Xaml.UIElement>)instance).Add((global::Microsoft.UI.Xaml.UIElement)item);
+            ((System.Collections.Generic.ICollection<Microsoft.UI.Xaml.UIElement>)instance).Add((Microsoft.UI.Xaml.UIElement)item);
         }
         private void VectorAdd_485_IList(object instance, object item) {
-            ((global::System.Collections.Generic.ICollection<global::Microsoft.UI.Xaml.Controls.TreeViewNode>)instance).Add((global::Microsoft.UI.Xaml.Controls.TreeViewNode)item);
+            ((System.Collections.Generic.ICollection<Microsoft.UI.Xaml.Controls.TreeViewNode>)instance).Add((Microsoft.UI.Xaml.Controls.TreeViewNode)item);
         }
 
         private Microsoft.UI.Xaml.Markup.IXamlType CreateXamlType(
