@@ -6020,7 +6020,7 @@ namespace WhisperUI.Platform_XamlTypeInfo {
                 return System.Convert.ToInt64(partValue);
             }
             long number;
-            if (long.TryParse(valuePart, out number)) {
+            if (long.TryParse(valuePart, System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture, out number)) {
                 return number;
             }
             foreach (System.Collections.Generic.KeyValuePair<string, object> enumValue in _enumValues) {

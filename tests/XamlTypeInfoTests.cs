@@ -1,5 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.Linq;
 using Microsoft.UI.Xaml.Markup;
 using WhisperUI.Platform_XamlTypeInfo;
@@ -90,6 +91,13 @@ namespace WhisperUI.Tests {
             Assert.Equal(up, expandDirection.CreateFromString("1"));
             Assert.Equal(up, expandDirection.CreateFromString("Down, Up"));
             Assert.Throws<ArgumentException>(() => expandDirection.CreateFromString("Sideways"));
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            try {
+                CultureInfo.CurrentCulture = new CultureInfo("ar-SA");
+                Assert.Equal((Microsoft.UI.Xaml.Controls.ExpandDirection)(-1), expandDirection.CreateFromString("-1"));
+            } finally {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Theory]
