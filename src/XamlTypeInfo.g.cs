@@ -1362,7 +1362,7 @@ namespace WhisperUI.Platform_XamlTypeInfo {
             ((System.Collections.Generic.ICollection<dalnefen.Toolkit14.MenuItem>)instance).Add((dalnefen.Toolkit14.MenuItem)item);
         }
         private void VectorAdd_156_IList(object instance, object item) {
-            ((System.Collections.Generic.ICollection<object>)instance).Add((object)item);
+            ((System.Collections.Generic.ICollection<object>)instance).Add(item);
         }
         private void VectorAdd_192_ObservableCollection(object instance, object item) {
             ((System.Collections.Generic.ICollection<WhisperUI.TTSMessageBlock>)instance).Add((WhisperUI.TTSMessageBlock)item);
@@ -1374,7 +1374,7 @@ namespace WhisperUI.Platform_XamlTypeInfo {
             ((Newtonsoft.Json.Linq.JObject)instance).Add((string)key, (Newtonsoft.Json.Linq.JToken)item);
         }
         private void VectorAdd_244_JContainer(object instance, object item) {
-            ((Newtonsoft.Json.Linq.JContainer)instance).Add((object)item);
+            ((Newtonsoft.Json.Linq.JContainer)instance).Add(item);
         }
         private void VectorAdd_265_List(object instance, object item) {
             ((System.Collections.Generic.ICollection<string>)instance).Add((string)item);
@@ -6062,8 +6062,7 @@ namespace WhisperUI.Platform_XamlTypeInfo {
         }
 
         public object BoxType<T>(object instance) where T : struct {
-            T unwrapped = (T)instance;
-            return new System.Nullable<T>(unwrapped);
+            return new System.Nullable<T>((T)instance);
         }
 
         public void AddMemberName(string shortName) {
